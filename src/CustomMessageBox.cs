@@ -207,6 +207,19 @@ namespace BajkaOkienkowa
             return result;
         }
 
+        //Hook procedure: subclasses the Message Box window when it is created
+        private int HookProc(int code, IntPtr wParam, ref LPCBT_CREATEWND lParam)
+        {
+            //HCBT_CREATEWND - 3 is the code for window creation; wParam is the new window
+            if (code == 3 && hWnd == IntPtr.Zero)
+            {
+                // The first window created is the dialog itself; -4 is GWL_WNDPROC.
+                hWnd = wParam;
+                MsgBoxProc = SetWindowLongA(hWnd, -4, mp);
+            }
+            return CallNextHookEx(WinHook, code, wParam, ref lParam);
+        }
+
         //Message Box WndProc whenever a Message Box is created
         private int MessageBoxProc(IntPtr hwnd, uint uMsg, IntPtr wParam, ref LPCBT_CREATEWND lParam)
         {

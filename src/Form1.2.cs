@@ -392,6 +392,12 @@ namespace BajkaOkienkowa
 
         void timerOczy_Tick(object sender, EventArgs e)
         {
+            foreach (var oko in new[] { panelOkoLewe, panelOkoPrawe })
+            {
+                var zrenica = oko.Controls[0];
+                int mx = oko.Parent.PointToClient(Control.MousePosition).X;
+                zrenica.Left = (int)((oko.Width - zrenica.Width) * timerOczy_Tick_korektaWsp(mx, oko.Left + oko.Width / 2));
+            }
         }
 
         /// <summary>

@@ -4,11 +4,43 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Xml;
 
 namespace BajkaOkienkowa
 {
 	public partial class Form1 : Form
 	{
+		TabPage prevTab, nextTab;
+		int petla;
+		int votaProLicentiaPoetica;
+		bool LicentiaLecta;
+		Regex testerKotow = new Regex(@"^\s*kot\s*$", RegexOptions.IgnoreCase);
+		char OmnesPersonasVideri;
+		string łeś = "łeś";
+		bool _estNomenLectoriFemine;
+		bool viaTempus;
+		string kolorKota = "czarny";
+		int SimulacraCnt;
+		SoundPlayer catSound;
+		XmlDocument torebka;
+		Random rnd = new Random();
+		Image placeholder_img = new Bitmap(340, 180);
+		Hint nomenLectoriHint;
+
+		public Form1()
+		{
+			InitializeComponent();
+			torebka = new XmlDocument();
+			torebka.Load("torebka.xml");
+			KolorKota();
+		}
+
+		void UsabilityLog(string s)
+		{
+			File.AppendAllText("usability.log", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + s + Environment.NewLine);
+		}
+
 		#region Buttons' eventhandlers
 
 		void buttonBack_Click(object sender, EventArgs e)
