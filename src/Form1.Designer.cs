@@ -625,7 +625,7 @@ namespace BajkaOkienkowa
 			this.boxLicentia.Name = "boxLicentia";
 			this.boxLicentia.ReadOnly = true;
 			this.boxLicentia.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.Vertical;
-			this.boxLicentia.Size = new System.Drawing.Size(620, 250);
+			this.boxLicentia.Size = new System.Drawing.Size(620, 200);
 			this.boxLicentia.TabIndex = 0;
 			this.boxLicentia.Text = "LICENCJA POETYCKA (Licentia poetica)\r\n\r\n§ 1. Niniejsza licencja określa warunki, na jakich Czytelnik może czytać tę opowieść.\r\n§ 2. Autor udziela Czytelnikowi niewyłącznego prawa do wzruszeń, zamyśleń i westchnień.\r\n§ 3. Czytelnik zobowiązuje się czytać powoli, a w miejscach szczególnie pięknych — dwa razy.\r\n§ 4. Zabrania się przeskakiwania stron bez wyraźnej potrzeby serca.\r\n§ 5. Słowa podkreślone mogą prowadzić w miejsca nieoczekiwane. Autor nie odpowiada\r\n      za skutki kliknięcia w słowo „kot”.\r\n§ 6. Czytelnik przyjmuje do wiadomości, że kot musi być czarny, chyba że postanowi inaczej.\r\n§ 7. Wszelkie podobieństwo do osób, kotów i kawiarni jest zamierzone.\r\n§ 8. Czytelnik nie może żądać zakończenia. Zakończenie przychodzi samo, kiedy chce.\r\n§ 9. Licencja obowiązuje od chwili otwarcia okna do chwili jego zamknięcia,\r\n      a w snach także dłużej.\r\n§ 10. Autor zastrzega sobie prawo do łamania wszystkich powyższych zasad.\r\n§ 11. Czytelnik, który zaakceptuje tę licencję bez wahania, nie zrozumiał jej ducha.\r\n§ 12. Czytelnik, który jej nie przeczyta, nie zrozumiał nawet jej litery.\r\n§ 13. Spory wynikłe z niniejszej licencji rozstrzyga kot śpiący na murku.\r\n§ 14. Kot śpi. Spory pozostają nierozstrzygnięte.\r\n§ 15. Licencja podlega prawom poezji, a w sprawach nieuregulowanych — prawom snu.\r\n\r\nZaakceptuj lub nie. Wybór, jak zawsze, należy do Ciebie.";
 			this.boxLicentia.VScroll += new System.EventHandler(this.boxLicentia_VScroll);
@@ -633,7 +633,7 @@ namespace BajkaOkienkowa
 			// radioButtonLicentiaAccept
 			// 
 			this.radioButtonLicentiaAccept.AutoSize = true;
-			this.radioButtonLicentiaAccept.Location = new System.Drawing.Point(10, 272);
+			this.radioButtonLicentiaAccept.Location = new System.Drawing.Point(10, 222);
 			this.radioButtonLicentiaAccept.Name = "radioButtonLicentiaAccept";
 			this.radioButtonLicentiaAccept.TabIndex = 1;
 			this.radioButtonLicentiaAccept.Text = "Akceptuję";
@@ -642,7 +642,7 @@ namespace BajkaOkienkowa
 			// radioButtonLicentiaDecline
 			// 
 			this.radioButtonLicentiaDecline.AutoSize = true;
-			this.radioButtonLicentiaDecline.Location = new System.Drawing.Point(10, 297);
+			this.radioButtonLicentiaDecline.Location = new System.Drawing.Point(10, 247);
 			this.radioButtonLicentiaDecline.Name = "radioButtonLicentiaDecline";
 			this.radioButtonLicentiaDecline.TabIndex = 2;
 			this.radioButtonLicentiaDecline.Text = "Nie akceptuję";
@@ -1324,14 +1324,14 @@ namespace BajkaOkienkowa
 			// 
 			// labelTorebkaArrow
 			// 
-			this.labelTorebkaArrow.AutoSize = true;
 			this.labelTorebkaArrow.Image = global::BajkaOkienkowa.Properties.Resources.arrow;
 			this.labelTorebkaArrow.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.labelTorebkaArrow.Location = new System.Drawing.Point(280, 12);
+			this.labelTorebkaArrow.Location = new System.Drawing.Point(280, 10);
 			this.labelTorebkaArrow.Name = "labelTorebkaArrow";
-			this.labelTorebkaArrow.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
+			this.labelTorebkaArrow.Size = new System.Drawing.Size(180, 20);
 			this.labelTorebkaArrow.TabIndex = 3;
 			this.labelTorebkaArrow.Text = "szukaj w torebce";
+			this.labelTorebkaArrow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// listBoxTorebka
 			// 
@@ -2035,8 +2035,7 @@ namespace BajkaOkienkowa
 			// 
 			// Form1
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.ClientSize = new System.Drawing.Size(660, 470);
 			this.Controls.Add(this.buttonNext);
 			this.Controls.Add(this.buttonBack);

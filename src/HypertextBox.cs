@@ -34,24 +34,20 @@ namespace HypertextBox
 
         public override string Text
         {
-            get { return markup; }
-            set
-            {
-                markup = value ?? "";
-                Render();
-            }
+            get { return markup ?? base.Text; }
+            set { Render(value ?? ""); }
         }
 
-        void Render()
+        void Render(string value)
         {
             var plain = new StringBuilder();
             runs.Clear();
             Color fore = Color.Empty, back = Color.Empty;
             string href = null;
             int pos = 0;
-            foreach (Match m in token.Matches(markup))
+            foreach (Match m in token.Matches(value))
             {
-                AddText(plain, markup.Substring(pos, m.Index - pos), fore, back, href);
+                AddText(plain, value.Substring(pos, m.Index - pos), fore, back, href);
                 pos = m.Index + m.Length;
                 string name = m.Groups[3].Value.ToLower();
                 bool closing = m.Groups[2].Value == "/";
@@ -70,9 +66,13 @@ namespace HypertextBox
                 else if (!closing && (name == "p" || name == "semi-br"))
                     AddText(plain, "\n", fore, back, null);
             }
-            AddText(plain, markup.Substring(pos), fore, back, href);
+            AddText(plain, value.Substring(pos), fore, back, href);
 
+            // While the box takes the plain text, Text reads back what it shows: the base setter
+            // compares the two and would skip a plain text equal to the markup.
+            markup = null;
             base.Text = plain.ToString();
+            markup = value;
             if (IsHandleCreated)
                 Format();
         }
