@@ -9,7 +9,7 @@ namespace BajkaOkienkowa
 	/// </summary>
 	public class NightSky : System.Windows.Forms.UserControl
 	{
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button buttonOczy;
 
 		public event EventHandler ButtonClicked;
 
@@ -29,7 +29,7 @@ namespace BajkaOkienkowa
 			}
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void buttonOczy_Click(object sender, System.EventArgs e)
 		{
 			if (ButtonClicked != null)
 				ButtonClicked(this, e);
@@ -38,24 +38,24 @@ namespace BajkaOkienkowa
 		#region Component Designer generated code
 		private void InitializeComponent()
 		{
-			this.button1 = new System.Windows.Forms.Button();
+			this.buttonOczy = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
-			// button1
+			// buttonOczy
 			// 
-			this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.button1.BackColor = System.Drawing.SystemColors.Control;
-			this.button1.Location = new System.Drawing.Point(520, 320);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(110, 25);
-			this.button1.TabIndex = 0;
-			this.button1.Text = "Spójrz w oczy";
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.buttonOczy.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.buttonOczy.BackColor = System.Drawing.SystemColors.Control;
+			this.buttonOczy.Location = new System.Drawing.Point(520, 320);
+			this.buttonOczy.Name = "buttonOczy";
+			this.buttonOczy.Size = new System.Drawing.Size(110, 25);
+			this.buttonOczy.TabIndex = 0;
+			this.buttonOczy.Text = "Spójrz w oczy";
+			this.buttonOczy.Click += new System.EventHandler(this.buttonOczy_Click);
 			// 
 			// NightSky
 			// 
 			this.BackColor = System.Drawing.Color.Black;
-			this.Controls.Add(this.button1);
+			this.Controls.Add(this.buttonOczy);
 			this.Name = "NightSky";
 			this.Size = new System.Drawing.Size(642, 354);
 			this.Paint += new System.Windows.Forms.PaintEventHandler(this.NightSky_Paint);

@@ -141,7 +141,7 @@ namespace BajkaOkienkowa.Tests
         public void Click(string box, string words)
         {
             var b = Get<RichTextBox>(box);
-            int index = b.Find(words);
+            int index = b.Find(words, RichTextBoxFinds.MatchCase);
             Assert.True(index >= 0, words + " is not shown in " + box);
             var p = b.GetPositionFromCharIndex(index + words.Length / 2);
             Mouse(b, "OnMouseUp", p.X + 1, p.Y + 3);
