@@ -814,10 +814,7 @@ namespace BajkaOkienkowa
             switch (e.LinkText)
             {
                 case "motyle":
-                    new Przypis
-                    {
-                        motyle = { Visibility = System.Windows.Visibility.Visible },
-                    } .ShowDialog();
+                    PrzypisMotyle();
                     break;
                 case "noc":
                     wizard.SelectedTab = tabDeprywacjaSensoryczna;
@@ -826,6 +823,18 @@ namespace BajkaOkienkowa
                     MessageBox.Show("Ah! Nieskończenie piękne wzory!");
                     break;
             }
+        }
+
+        /// <summary>
+        /// Mono cannot compile a method that names a WPF type, so the footnote has a method of its
+        /// own and the other links of Magiczna chwila still work there.
+        /// </summary>
+        void PrzypisMotyle()
+        {
+            new Przypis
+            {
+                motyle = { Visibility = System.Windows.Visibility.Visible },
+            } .ShowDialog();
         }
 
         void textBoxInneImie_TextChanged(object sender, EventArgs e)

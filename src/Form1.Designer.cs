@@ -1736,7 +1736,7 @@ namespace BajkaOkienkowa
 			this.hypertextBoxCudMarzenie.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
 			this.hypertextBoxCudMarzenie.Size = new System.Drawing.Size(620, 60);
 			this.hypertextBoxCudMarzenie.TabIndex = 0;
-			this.hypertextBoxCudMarzenie.Text = "Cud marzenie — tak o niej mówili. Ale <a href=jaka>jaka</a> jest naprawdę?\r\nWpisz swoje <a href=marzenie>marzenie</a>, zanim uleci:";
+			this.hypertextBoxCudMarzenie.Text = "Cud dziewczyna — tak o niej mówili. Ale <a href=jaka>jaka</a> jest naprawdę?\r\nWpisz swoje <a href=marzenie>marzenie</a>, zanim uleci:";
 			this.hypertextBoxCudMarzenie.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBoxCudMarzenie_LinkClicked);
 			// 
 			// textBoxCudMarzenie
