@@ -956,7 +956,7 @@ namespace BajkaOkienkowa
 			this.hypertextBoxSpojrzenie.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
 			this.hypertextBoxSpojrzenie.Size = new System.Drawing.Size(620, 200);
 			this.hypertextBoxSpojrzenie.TabIndex = 0;
-			this.hypertextBoxSpojrzenie.Text = "Spojrzałeś w jej oczy i zobaczyłeś w nich <a href=stars>gwiazdy</a>.\r\nA może to tylko nocne <a href=sky>niebo</a> odbijało się w szybie?\r\nJej <a href=oczy>oczy</a> śmiały się do Ciebie, choć usta milczały.\r\n\r\nPociąg kołysał, powieki ciążyły, aż przyszedł <a href=sen>sen</a>.\r\nA może to była <a href=love>miłość</a>?";
+			this.hypertextBoxSpojrzenie.Text = "Spojrzałeś na nią i zobaczyłeś w jej źrenicach <a href=stars>gwiazdy</a>.\r\nA może to tylko nocne <a href=sky>niebo</a> odbijało się w szybie?\r\nJej <a href=oczy>oczy</a> śmiały się do Ciebie, choć usta milczały.\r\n\r\nPociąg kołysał, powieki ciążyły, aż przyszedł <a href=sen>sen</a>.\r\nA może to była <a href=love>miłość</a>?";
 			this.hypertextBoxSpojrzenie.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBoxSpojrzenie_LinkClicked);
 			// 
 			// tabSen

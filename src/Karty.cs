@@ -64,7 +64,8 @@ namespace BajkaOkienkowa
             x += 39;
             // Centres the text vertically in a card 99 pixels tall.
             y += (99-size.Height)/2;
-            TextRenderer.DrawText(g, str, Font, new Point(x*2, y), ForeColor, TextFormatFlags.HorizontalCenter);
+            // Centred in a box from 0 to 2x, so on the card's middle; a Point gives no box to centre in.
+            TextRenderer.DrawText(g, str, Font, new Rectangle(0, y, x*2, size.Height), ForeColor, TextFormatFlags.HorizontalCenter);
         }
 
 		/// <summary>
