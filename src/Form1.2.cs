@@ -396,7 +396,7 @@ namespace BajkaOkienkowa
             {
                 var zrenica = oko.Controls[0];
                 int mx = oko.Parent.PointToClient(Control.MousePosition).X;
-                zrenica.Left = (int)((oko.Width - zrenica.Width) * timerOczy_Tick_korektaWsp(mx, oko.Left + oko.Width / 2));
+                zrenica.Left = (int)((oko.ClientSize.Width - zrenica.Width) * timerOczy_Tick_korektaWsp(mx, oko.Left + oko.Width / 2));
             }
         }
 

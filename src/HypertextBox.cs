@@ -82,6 +82,11 @@ namespace HypertextBox
         /// </summary>
         void Format()
         {
+            // A new text may keep the formats of the one before it, so all starts plain.
+            SelectAll();
+            SelectionColor = ForeColor;
+            SelectionFont = Font;
+            SelectionBackColor = BackColor;
             foreach (var run in runs)
             {
                 Select(run.Start, run.Length);
