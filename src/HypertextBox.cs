@@ -118,17 +118,42 @@ namespace HypertextBox
             Format();
         }
 
+        Run pressed;
+
+        /// <summary>
+        /// The link whose words stand under the point, or null.
+        /// </summary>
+        Run LinkAt(Point p)
+        {
+            int index = GetCharIndexFromPosition(p);
+            Point at = GetPositionFromCharIndex(index);
+            Point next = GetPositionFromCharIndex(index + 1);
+            int right = next.Y == at.Y && next.X > at.X ? next.X : at.X + Font.Height;
+            if (p.X < at.X || p.X >= right || p.Y < at.Y || p.Y >= at.Y + Font.Height)
+                return null;
+            foreach (var run in runs)
+                if (run.Href != null && index >= run.Start && index < run.Start + run.Length)
+                    return run;
+            return null;
+        }
+
+        protected override void OnMouseDown(MouseEventArgs mevent)
+        {
+            base.OnMouseDown(mevent);
+            pressed = mevent.Button == MouseButtons.Left ? LinkAt(mevent.Location) : null;
+        }
+
+        /// <summary>
+        /// A link is followed when the left button is pressed and let go on its words.
+        /// </summary>
         protected override void OnMouseUp(MouseEventArgs mevent)
         {
             base.OnMouseUp(mevent);
             if (mevent.Button != MouseButtons.Left) return;
-            int index = GetCharIndexFromPosition(mevent.Location);
-            foreach (var run in runs)
-                if (run.Href != null && index >= run.Start && index < run.Start + run.Length)
-                {
-                    OnLinkClicked(new LinkClickedEventArgs(run.Href));
-                    return;
-                }
+            var run = LinkAt(mevent.Location);
+            if (run != null && run == pressed)
+                OnLinkClicked(new LinkClickedEventArgs(run.Href));
+            pressed = null;
         }
     }
 }

@@ -30,15 +30,20 @@ namespace BajkaOkienkowa.Tests
         }
 
         [Fact]
-        public void OnlyALeftClickOnALinksWordsFollowsIt()
+        public void OnlyALeftClickPressedAndLetGoOnALinksWordsFollowsIt()
         {
             Story.Run(s =>
             {
                 var box = s.Get<RichTextBox>("hypertextBoxProlog");
                 var p = box.GetPositionFromCharIndex(box.Find("kot") + 1);
+                Story.Mouse(box, "OnMouseDown", p.X + 1, p.Y + 3, MouseButtons.Right);
                 Story.Mouse(box, "OnMouseUp", p.X + 1, p.Y + 3, MouseButtons.Right);
+                Story.Mouse(box, "OnMouseDown", 2, 2);
+                Story.Mouse(box, "OnMouseUp", p.X + 1, p.Y + 3);
+                var end = box.GetPositionFromCharIndex(box.Find("zegar") + 5);
+                Story.Mouse(box, "OnMouseDown", end.X + 60, end.Y + 3);
+                Story.Mouse(box, "OnMouseUp", end.X + 60, end.Y + 3);
                 s.Click("hypertextBoxProlog", "Deszcz");
-                s.Click("hypertextBoxProlog", "murku");
                 Assert.Equal("tabProlog", s.PageName);
                 Assert.Empty(s.Said);
             });

@@ -144,6 +144,7 @@ namespace BajkaOkienkowa.Tests
             int index = b.Find(words, RichTextBoxFinds.MatchCase);
             Assert.True(index >= 0, words + " is not shown in " + box);
             var p = b.GetPositionFromCharIndex(index + words.Length / 2);
+            Mouse(b, "OnMouseDown", p.X + 1, p.Y + 3);
             Mouse(b, "OnMouseUp", p.X + 1, p.Y + 3);
             Pump();
         }
