@@ -127,6 +127,9 @@ namespace HypertextBox
         {
             int index = GetCharIndexFromPosition(p);
             Point at = GetPositionFromCharIndex(index);
+            // The index found may be that of the character after the nearest boundary.
+            if (p.X < at.X && index > 0)
+                at = GetPositionFromCharIndex(--index);
             Point next = GetPositionFromCharIndex(index + 1);
             int right = next.Y == at.Y && next.X > at.X ? next.X : at.X + Font.Height;
             if (p.X < at.X || p.X >= right || p.Y < at.Y || p.Y >= at.Y + Font.Height)
