@@ -316,9 +316,10 @@ namespace BajkaOkienkowa
 				paintingBoxSenOKwiatach.Visible = false;
 			}
 
-			// The guard label is shown here, so this rewrite happens once.
+			// The rewrite turns the </p> into a closer, so it happens once. (The label's Visible
+			// is false on this page whatever it was set to, as its page is not shown.)
 			if (this.wizard.SelectedTab == this.tabFleurRouge &&
-			    !labelPrzepiszKotMagdalena.Visible) {
+			    hypertextBoxMeta.Text.Contains("</p>")) {
 				labelPrzepiszKot.Hide();
 				labelPrzepiszKotMagdalena.Show();
 				// The order matters. Existing openers are removed first, then closers become

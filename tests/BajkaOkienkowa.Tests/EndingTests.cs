@@ -67,6 +67,8 @@ namespace BajkaOkienkowa.Tests
                 var meta = s.Get<RichTextBox>("hypertextBoxMeta");
                 Assert.True(meta.Find("Magdalena") < 0);
                 s.Go("tabFleurRouge");
+                s.Go("tabFactumEst");
+                s.Back();
                 Assert.True(meta.Find("Magdalena") > 0);
                 Assert.True(meta.Find("Nie każda ścieżka") < 0);
                 s.Next();
