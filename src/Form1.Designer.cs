@@ -885,7 +885,7 @@ namespace BajkaOkienkowa
 			// 
 			this.panelNomenLectori.Controls.Add(this.labelNomenLectori);
 			this.panelNomenLectori.Controls.Add(this.textBoxNomenLectori);
-			this.panelNomenLectori.Location = new System.Drawing.Point(440, 20);
+			this.panelNomenLectori.Location = new System.Drawing.Point(380, 20);
 			this.panelNomenLectori.Name = "panelNomenLectori";
 			this.panelNomenLectori.Size = new System.Drawing.Size(190, 55);
 			this.panelNomenLectori.TabIndex = 0;

@@ -83,8 +83,7 @@ namespace BajkaOkienkowa.Tests
                 Assert.True(s.Get<Panel>("panelLicentiaPoeticaFiat").Visible);
                 var close = s.Get<PictureBox>("closeLicentiaPoeticaFiat");
                 Assert.True(close.Visible);
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(close, new object[] { System.EventArgs.Empty });
+                Story.Raise(close, "OnClick", System.EventArgs.Empty);
                 Assert.False(s.Get<Panel>("panelLicentiaPoeticaFiat").Visible);
                 Assert.False(close.Visible);
             });

@@ -9,8 +9,7 @@ namespace BajkaOkienkowa.Tests
     {
         static void Press(Control c, char key)
         {
-            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(c, new object[] { new KeyPressEventArgs(key) });
+            Story.Raise(c, "OnKeyPress", new KeyPressEventArgs(key));
         }
 
         [Fact]

@@ -7,11 +7,6 @@ namespace BajkaOkienkowa.Tests
     /// <summary>The break, the wait, the grey reality, the red flower and the end.</summary>
     public class EndingTests
     {
-        static void Raise(Control c, string what)
-        {
-            typeof(Control).GetMethod(what, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { System.EventArgs.Empty });
-        }
-
         [Fact]
         public void TheWaitCountsDownAndThenOpensTheGreyReality()
         {
@@ -23,7 +18,7 @@ namespace BajkaOkienkowa.Tests
                 Assert.False(s.Get<Button>("buttonBack").Enabled);
                 s.Pump(1100);
                 Assert.Equal("29:59", s.Get<Label>("labelTempus").Text);
-                Raise(s.Get<Label>("labelTempus"), "OnDoubleClick");
+                Story.Raise(s.Get<Label>("labelTempus"), "OnDoubleClick", System.EventArgs.Empty);
                 s.Pump(1100);
                 Assert.True(s.Get<ProgressBar>("progressBarWait").Visible);
                 Assert.True(s.Get<Button>("buttonNext").Enabled);
@@ -43,9 +38,9 @@ namespace BajkaOkienkowa.Tests
             {
                 s.Go("tabSynaesthesia");
                 Assert.True(s.Get<Synaesthesia>("synaesthesia1").Visible);
-                Raise(s.Get<RichTextBox>("hypertextBox5"), "OnMouseEnter");
+                Story.Raise(s.Get<RichTextBox>("hypertextBox5"), "OnMouseEnter", System.EventArgs.Empty);
                 Assert.True(s.Get<Label>("labelSynestezjaNieMaLinkow").Visible);
-                Raise(s.Get<RichTextBox>("hypertextBox5"), "OnMouseLeave");
+                Story.Raise(s.Get<RichTextBox>("hypertextBox5"), "OnMouseLeave", System.EventArgs.Empty);
                 Assert.False(s.Get<Label>("labelSynestezjaNieMaLinkow").Visible);
                 s.Next();
                 Assert.Equal("tabMacabre", s.PageName);
@@ -96,14 +91,11 @@ namespace BajkaOkienkowa.Tests
             Story.Run(s =>
             {
                 s.Go("tabFactumEst");
-                s.Get<LinkLabel>("linkLabel2").Links[0].Enabled = true;
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(s.Get<LinkLabel>("linkLabel2"), new object[] { new LinkLabelLinkClickedEventArgs(s.Get<LinkLabel>("linkLabel2").Links[0]) });
+                Story.Raise(s.Get<LinkLabel>("linkLabel2"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
                 Assert.Equal("Koniec: Koniec? Tylko czego? Bo skoro tu jesteś\nto najprawdopodobniej nie tego, co myślisz.\n\n" +
                              "(tak, to jest sugestia, byś nacisnął „wstecz”\ni doszedł, co tak na prawdę się tutaj kończy)", s.Said[0]);
                 s.Form.estNomenLectoriFemine = true;
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(s.Get<LinkLabel>("linkLabel2"), new object[] { new LinkLabelLinkClickedEventArgs(s.Get<LinkLabel>("linkLabel2").Links[0]) });
+                Story.Raise(s.Get<LinkLabel>("linkLabel2"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
                 Assert.Contains("byś nacisnęła „wstecz”\ni doszła,", s.Said[1]);
             });
         }

@@ -88,7 +88,7 @@ namespace BajkaOkienkowa.Tests
                 s.Pump();
                 Assert.Equal(WMPLib.WMPPlayState.wmppsPlaying, player.playState);
                 Assert.False(play.Visible);
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(player, new object[] { System.EventArgs.Empty });
+                Story.Raise(player, "OnClick", System.EventArgs.Empty);
                 Assert.Equal(WMPLib.WMPPlayState.wmppsPaused, player.playState);
                 Assert.True(play.Visible);
                 film.URI = null;

@@ -77,8 +77,7 @@ namespace BajkaOkienkowa.Tests
                 s.Pump();
                 Assert.Contains(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => f is Hint && f.Text == "Wpisz swoje imię");
                 name.Text = "Ewa";
-                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(name, new object[] { new KeyEventArgs(Keys.A) });
+                Story.Raise(name, "OnKeyUp", new KeyEventArgs(Keys.A));
                 s.Pump();
                 Assert.Contains(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => f is Hint && f.Text == "Zwróć uwagę — pojawił się link");
             });
@@ -114,13 +113,11 @@ namespace BajkaOkienkowa.Tests
                 var bar = s.Get<ProgressBar>("progressBarVia");
                 s.Pump(300);
                 Assert.True(bar.Value > 0);
-                typeof(Control).GetMethod("OnMouseEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(bar, new object[] { System.EventArgs.Empty });
+                Story.Raise(bar, "OnMouseEnter", System.EventArgs.Empty);
                 int before = bar.Value;
                 Story.Mouse(bar, "OnMouseMove", 300, 5);
                 Assert.Equal(150, bar.Value);
-                typeof(Control).GetMethod("OnMouseLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(bar, new object[] { System.EventArgs.Empty });
+                Story.Raise(bar, "OnMouseLeave", System.EventArgs.Empty);
                 Assert.Equal(before, bar.Value);
                 s.Go("tabSen");
                 Assert.Equal(0, bar.Value);

@@ -80,8 +80,7 @@ namespace BajkaOkienkowa.Tests
                 foreach (var name in new[] { "linkLabel4", "linkLabel5" })
                 {
                     var link = s.Get<LinkLabel>(name);
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                    Story.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
                     Assert.False(link.Visible);
                     s.Answer(DialogResult.No);
                     s.Back();

@@ -67,8 +67,7 @@ namespace BajkaOkienkowa.Tests
         {
             var box = s.Get<TextBox>("textBoxTorebka");
             box.Text = query;
-            typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
+            Story.Raise(box, "OnKeyUp", new KeyEventArgs(Keys.A));
         }
 
         [Fact]

@@ -151,8 +151,13 @@ namespace BajkaOkienkowa.Tests
 
         public static void Mouse(Control c, string what, int x, int y, MouseButtons button = MouseButtons.Left)
         {
-            typeof(Control).GetMethod(what, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+            Raise(c, what, new MouseEventArgs(button, 1, x, y, 0));
+        }
+
+        /// <summary>Calls the control's protected On... method, as its window would.</summary>
+        public static void Raise(Control c, string what, EventArgs e)
+        {
+            c.GetType().GetMethod(what, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
         }
 
         public void Type(string textBox, string text)

@@ -21,12 +21,6 @@ namespace BajkaOkienkowa.Tests
             }
         }
 
-        static void Click(Control c, int x, int y)
-        {
-            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
-        }
-
         [Fact]
         public void ACardShowsItsTipAndHidesItOnASecondClick()
         {
@@ -39,10 +33,10 @@ namespace BajkaOkienkowa.Tests
                     var cards = tabu.Controls[0];
                     var secondCard = new Rectangle(91, 16, 74, 99);
                     Assert.Equal(0, DarkPixels(cards, secondCard));
-                    Click(cards, 100, 40);
+                    Story.Mouse(cards, "OnMouseClick", 100, 40);
                     Assert.True(DarkPixels(cards, secondCard) > 20);
                     Assert.Equal(0, DarkPixels(cards, new Rectangle(174, 16, 74, 99)));
-                    Click(cards, 100, 40);
+                    Story.Mouse(cards, "OnMouseClick", 100, 40);
                     Assert.Equal(0, DarkPixels(cards, secondCard));
                 }
             });
