@@ -12,7 +12,6 @@ namespace WMPLib
 {
     public enum WMPPlayState
     {
-        wmppsUndefined = 0,
         wmppsStopped = 1,
         wmppsPaused = 2,
         wmppsPlaying = 3
@@ -27,12 +26,6 @@ namespace AxWMPLib
 
     public class _WMPOCXEvents_PlayStateChangeEvent
     {
-        public int newState;
-
-        public _WMPOCXEvents_PlayStateChangeEvent(int newState)
-        {
-            this.newState = newState;
-        }
     }
 
     public delegate void _WMPOCXEvents_ClickEventHandler(object sender, _WMPOCXEvents_ClickEvent e);
@@ -103,7 +96,7 @@ namespace AxWMPLib
             playState = state;
             Invalidate();
             if (PlayStateChange != null)
-                PlayStateChange(this, new _WMPOCXEvents_PlayStateChangeEvent((int)state));
+                PlayStateChange(this, new _WMPOCXEvents_PlayStateChangeEvent());
         }
 
         protected override void OnClick(EventArgs e)
