@@ -392,10 +392,10 @@ namespace BajkaOkienkowa
 
         void timerOczy_Tick(object sender, EventArgs e)
         {
+            int mx = tabOczy.PointToClient(Control.MousePosition).X;
             foreach (var oko in new[] { panelOkoLewe, panelOkoPrawe })
             {
                 var zrenica = oko.Controls[0];
-                int mx = oko.Parent.PointToClient(Control.MousePosition).X;
                 zrenica.Left = (int)((oko.ClientSize.Width - zrenica.Width) * timerOczy_Tick_korektaWsp(mx, oko.Left + oko.Width / 2));
             }
         }

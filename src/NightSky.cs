@@ -21,12 +21,7 @@ namespace BajkaOkienkowa
 		private void NightSky_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			// The same seed draws the same sky on every repaint.
-			Random rnd = new Random(7);
-			for (int i = 0; i < 150; i++)
-			{
-				int size = rnd.Next(1, 4);
-				e.Graphics.FillEllipse(Brushes.White, rnd.Next(Width), rnd.Next(Height), size, size);
-			}
+			Stars.Draw(e.Graphics, new Random(7), 150, Size);
 		}
 
 		private void buttonOczy_Click(object sender, System.EventArgs e)

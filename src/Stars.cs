@@ -18,10 +18,18 @@ namespace BajkaOkienkowa
 
 		private void Stars_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			for (int i = 0; i < 200; i++)
+			Draw(e.Graphics, rnd, 200, ClientSize);
+		}
+
+		/// <summary>
+		/// Paints count white stars, 1 to 3 pixels wide, at places rnd picks within size.
+		/// </summary>
+		public static void Draw(Graphics g, Random rnd, int count, Size size)
+		{
+			for (int i = 0; i < count; i++)
 			{
-				int size = rnd.Next(1, 4);
-				e.Graphics.FillEllipse(Brushes.White, rnd.Next(ClientSize.Width), rnd.Next(ClientSize.Height), size, size);
+				int star = rnd.Next(1, 4);
+				g.FillEllipse(Brushes.White, rnd.Next(size.Width), rnd.Next(size.Height), star, star);
 			}
 		}
 
