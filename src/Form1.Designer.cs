@@ -864,7 +864,7 @@ namespace BajkaOkienkowa
 			this.buttonKot.Name = "buttonKot";
 			this.buttonKot.Size = new System.Drawing.Size(190, 60);
 			this.buttonKot.TabIndex = 3;
-			this.buttonKot.Tag = "Kot";
+			this.buttonKot.Tag = "Czarny kot";
 			this.buttonKot.Text = "Kot";
 			this.buttonKot.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			this.buttonKot.UseVisualStyleBackColor = true;

@@ -14,6 +14,19 @@ namespace BajkaOkienkowa.Tests
                 s.Go("tabDramatisPersonae");
                 s.Next();
                 Assert.StartsWith("Demon pilnujący rzetelnej lektury", s.Said[0]);
+                s.Press("buttonKot");
+                Assert.Equal("Czarny kot", s.Title);
+                Assert.Contains("śpi na murku", s.Get<RichTextBox>("boxPersonaApparet").Text);
+                s.Back();
+                s.Press("buttonTy");
+                Assert.Equal("tabTy", s.PageName);
+                s.Click("hypertextBox10", "rękopis");
+                Assert.Equal("Rękopis", s.Title);
+                Assert.Contains("drobnym pismem", s.Get<RichTextBox>("boxPersonaApparet").Text);
+                s.Back();
+                s.Next();
+                Assert.Equal("tabDramatisPersonae", s.PageName);
+                Assert.StartsWith("Demon pilnujący rzetelnej lektury", s.Said[1]);
                 s.Press("buttonMagdalena");
                 Assert.Equal("tabPersona", s.PageName);
                 Assert.Equal("Magdalena", s.Title);
@@ -22,21 +35,12 @@ namespace BajkaOkienkowa.Tests
                 Assert.Equal(3, s.Get<Button>("buttonMagdalena").ImageIndex);
                 s.Back();
                 Assert.Equal("tabDramatisPersonae", s.PageName);
-                s.Press("buttonKot");
-                s.Back();
-                s.Press("buttonTy");
-                Assert.Equal("tabTy", s.PageName);
-                s.Click("hypertextBox10", "rękopis");
-                Assert.Equal("Rękopis", s.Title);
-                Assert.Contains("drobnym pismem", s.Get<RichTextBox>("boxPersonaApparet").Text);
-                s.Back();
-                Assert.Equal("tabDramatisPersonae", s.PageName);
                 s.Next();
                 Assert.Equal("tabVia", s.PageName);
                 s.Go("tabDramatisPersonae");
                 s.Answer(DialogResult.Retry);
                 s.Click("hypertextBoxDramatisPersonae", "miasto");
-                Assert.StartsWith("Nigdzie jej nie ma!", s.Said[2]);
+                Assert.StartsWith("Nigdzie jej nie ma!", s.Said[3]);
             });
         }
 
