@@ -130,8 +130,8 @@ namespace BajkaOkienkowa
                 //obrot trojkata
                 double radius = Math.Sqrt(x * x + y * y);
                 double angle = Math.Atan2(y, x) + theta;
-                x = (float)(radius * Math.Sin(angle));
-                y = (float)(radius * Math.Cos(angle));
+                x = (float)(radius * Math.Cos(angle));
+                y = (float)(radius * Math.Sin(angle));
                 //pozycja trojkata zgodna z pozycja boida
                 x += location.x;
                 y += location.y;

@@ -200,6 +200,8 @@ namespace BajkaOkienkowa
             //Release handle
             if (WinHook != 0)
                 UnhookWindowsHookEx(WinHook);
+            //The native hook holds no reference to its delegate: keep it alive until unhooked
+            GC.KeepAlive(m_hookproc);
 
             // The hook is thread-local and is removed only after MessageBox.Show returns, so just
             // the dialog shown here is affected. Show resets hWnd and MsgBoxProc so that a

@@ -731,8 +731,8 @@ namespace BajkaOkienkowa
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                // Enter scrolls the panel down 32 px instead of inserting a line.
-                panelOniria.VerticalScroll.Value += 32;
+                // Enter scrolls the panel down 32 px instead of inserting a line, no further than its end.
+                panelOniria.VerticalScroll.Value = Math.Min(panelOniria.VerticalScroll.Value + 32, panelOniria.VerticalScroll.Maximum);
                 panelOniria.Focus();
             }
         }
@@ -878,7 +878,7 @@ namespace BajkaOkienkowa
             // painted.
             if (e.Index >= 0)
             {
-                e.Graphics.FillEllipse(Brushes.Red, 4, 4, 12, 12);
+                e.Graphics.FillEllipse(Brushes.Red, e.Bounds.X + 4, e.Bounds.Y + 4, 12, 12);
             }
         }
 

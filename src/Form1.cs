@@ -449,11 +449,12 @@ namespace BajkaOkienkowa
 
 		/// <summary>
 		/// Maps the pointer position to a value, multiplying before dividing to keep integer
-		/// precision. With Width 400 and Maximum 200, X 100 gives 50.
+		/// precision. With Width 400 and Maximum 200, X 100 gives 50. A pointer dragged past an
+		/// edge counts as on that edge.
 		/// </summary>
 		void progressBarVia_MouseMove(object sender, MouseEventArgs e)
 		{
-			((ProgressBar)sender).Value = e.X * ((ProgressBar)sender).Maximum / ((ProgressBar)sender).Width;
+			((ProgressBar)sender).Value = Math.Min(Math.Max(e.X, 0), ((ProgressBar)sender).Width) * ((ProgressBar)sender).Maximum / ((ProgressBar)sender).Width;
 		}
 
 		void progressBarVia_MouseEnter(object sender, EventArgs e)

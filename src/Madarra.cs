@@ -98,8 +98,8 @@ namespace BajkaOkienkowa
 		private void Madarra_Tick(object sender, System.EventArgs e)
 		{
 			// Create a graphics object for drawing.
-			Graphics g = Graphics.FromHwnd( this.Handle );
-			DrawAnimation(g);
+			using (Graphics g = Graphics.FromHwnd( this.Handle ))
+				DrawAnimation(g);
 		}
 
 		private void Madarra_Paint(object sender, System.Windows.Forms.PaintEventArgs e)

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -130,6 +131,25 @@ namespace BajkaOkienkowa.Tests
                 Assert.Equal("tabOniria", s.PageName);
                 s.Back();
                 Assert.Equal("tabKotZObrazka", s.PageName);
+            });
+        }
+
+        [Fact]
+        public void TheInstructionsListMarksEachItemInItsOwnRow()
+        {
+            Story.Run(s =>
+            {
+                s.Go("tabInstrukcja");
+                var combo = s.Get<ComboBox>("comboBox3");
+                using (var bmp = new Bitmap(60, 60))
+                using (var g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    var row = new Rectangle(0, 40, 60, 20);
+                    Story.Raise(combo, "OnDrawItem", new DrawItemEventArgs(g, combo.Font, row, 2, DrawItemState.None, Color.Black, Color.White));
+                    Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(10, 50).ToArgb());
+                    Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(10, 10).ToArgb());
+                }
             });
         }
     }

@@ -27,6 +27,9 @@ namespace BajkaOkienkowa.Tests
                 int scroll = panel.VerticalScroll.Value;
                 Press(s.Get<TextBox>("textBox1"), '\r');
                 Assert.Equal(scroll + 32, panel.VerticalScroll.Value);
+                for (int i = 0; i < 30; i++)
+                    Press(s.Get<TextBox>("textBox1"), '\r');
+                Assert.Equal(panel.VerticalScroll.Maximum, panel.VerticalScroll.Value);
                 s.Next();
                 Assert.Equal("tabMagdalena", s.PageName);
             });

@@ -121,6 +121,10 @@ namespace BajkaOkienkowa.Tests
                 int before = bar.Value;
                 Story.Mouse(bar, "OnMouseMove", 300, 5);
                 Assert.Equal(150, bar.Value);
+                Story.Mouse(bar, "OnMouseMove", -20, 5);
+                Assert.Equal(0, bar.Value);
+                Story.Mouse(bar, "OnMouseMove", bar.Width + 20, 5);
+                Assert.Equal(200, bar.Value);
                 Story.Raise(bar, "OnMouseLeave", System.EventArgs.Empty);
                 Assert.Equal(before, bar.Value);
                 s.Go("tabSen");

@@ -68,6 +68,29 @@ namespace BajkaOkienkowa.Tests
         }
 
         [Fact]
+        public void ABirdIsDrawnPointingWhereItFlies()
+        {
+            var flock = new Flock(new PVector(300, 100), new PVector(300, 100));
+            flock.addBoid(new Boid(100, 100, null));
+            using (var bmp = new Bitmap(339, 260))
+            using (var g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                flock.run(g, 339, 260);
+                int left = 339, right = 0, top = 260, bottom = 0;
+                for (int x = 0; x < 339; x++)
+                    for (int y = 0; y < 260; y++)
+                        if (bmp.GetPixel(x, y).ToArgb() == Color.Black.ToArgb())
+                        {
+                            left = Math.Min(left, x); right = Math.Max(right, x);
+                            top = Math.Min(top, y); bottom = Math.Max(bottom, y);
+                        }
+                // Flying right, the tip points right: the triangle is taller than it is wide.
+                Assert.True(bottom - top > right - left, left + "," + top + " - " + right + "," + bottom);
+            }
+        }
+
+        [Fact]
         public void TheSongTurnsIntoBirdsThatLandOnTheButton()
         {
             Story.Run(s =>
