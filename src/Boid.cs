@@ -13,13 +13,13 @@ namespace BajkaOkienkowa
         private float maxforce; // ile sily moze podzialac w jednym kroku
         private float maxspeed; // max predkosc
         public object tag; //obiekt doczepiny do boida
+        private static Random rand = new Random();
 
         /// <summary>
         /// Each velocity component starts in [-1, 1).
         /// </summary>
         public Boid(float x, float y, object tag)
         {
-            Random rand = new Random();
             acceleration = new PVector(0, 0);
 
             velocity = new PVector(rand.NextDouble() * 2.0 - 1.0, rand.NextDouble() * 2.0 - 1.0);
@@ -138,7 +138,7 @@ namespace BajkaOkienkowa
                 
                 vertices[i] = new PointF(x, y);
             }
-            g.FillPolygon(new SolidBrush(Color.Black), vertices);
+            g.FillPolygon(Brushes.Black, vertices);
         }
 
         private void borders(float width, float height)
@@ -148,7 +148,7 @@ namespace BajkaOkienkowa
             if (location.x < -r) location.x = -r;
             else if (location.x > width + r) location.x = width + r;
             else xout = false;
-            if (location.y < -r) location.y = r;
+            if (location.y < -r) location.y = -r;
             else if (location.y > height + r ) location.y = height + r;
             else yout = false;
             //zawrocenie w strone srodka ekranu

@@ -41,9 +41,9 @@ namespace BajkaOkienkowa
                     toRemove.Add(item);
                 }
             }
-            var highlight = new Pen(SystemColors.ButtonHighlight);
-            var face = new Pen(SystemColors.ButtonFace);
-            var shadow = new Pen(SystemColors.ButtonShadow);
+            var highlight = SystemPens.ButtonHighlight;
+            var face = SystemPens.ButtonFace;
+            var shadow = SystemPens.ButtonShadow;
             // Each landed boid's tag must be a Tuple<int, int, int> of (x1, x2, y), or the cast
             // throws. A three-line raised separator is drawn there every frame, starting one frame
             // after landing.

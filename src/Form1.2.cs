@@ -37,8 +37,8 @@ namespace BajkaOkienkowa
 
         void button3_Click(object sender, EventArgs e)
         {
-            Tabu t = new Tabu();
-            t.ShowDialog(this);
+            using (Tabu t = new Tabu())
+                t.ShowDialog(this);
         }
 
         void button2_Click(object sender, EventArgs e)
@@ -799,8 +799,8 @@ namespace BajkaOkienkowa
                     wizard.SelectedTab = tabProlog;
                     break;
                 case "miasto":
-                    var win = new FiatUrbsWnd();
-                    win.ShowDialog(this);
+                    using (var win = new FiatUrbsWnd())
+                        win.ShowDialog(this);
                     break;
                 default:
                     MessageBox.Show("Something went wrong.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

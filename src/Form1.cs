@@ -407,11 +407,11 @@ namespace BajkaOkienkowa
 
 		void label1_Paint(object sender, PaintEventArgs e)
 		{
-			Pen p = new Pen(((Label)sender).ForeColor);
 			// Draws 2-pixel dashes every 5 pixels along the bottom row, from 2 pixels in to 6
 			// before the right edge. With a width of 50, dashes start at 2, 7, …, 42.
-			for (int x = e.ClipRectangle.Left + 2, y = e.ClipRectangle.Top + e.ClipRectangle.Height - 1, xend = x + e.ClipRectangle.Width - 8; x <= xend; x += 5)
-				e.Graphics.DrawLine(p, x, y, x + 1, y);
+			using (Pen p = new Pen(((Label)sender).ForeColor))
+				for (int x = e.ClipRectangle.Left + 2, y = e.ClipRectangle.Top + e.ClipRectangle.Height - 1, xend = x + e.ClipRectangle.Width - 8; x <= xend; x += 5)
+					e.Graphics.DrawLine(p, x, y, x + 1, y);
 		}
 
 		void label1_MouseEnter(object sender, EventArgs e)
@@ -612,8 +612,8 @@ namespace BajkaOkienkowa
 				if (v < 0) v = -1 - v;
 				v = 2 * v + 21;
 				Font f = this.labelKiciKici.Font;
-				f = new Font(f.FontFamily, v, f.Style, f.Unit, f.GdiCharSet, f.GdiVerticalFont);
-				this.labelKiciKici.Font = f;
+				this.labelKiciKici.Font = new Font(f.FontFamily, v, f.Style, f.Unit, f.GdiCharSet, f.GdiVerticalFont);
+				f.Dispose();
 			}
 		}
 
@@ -702,8 +702,8 @@ namespace BajkaOkienkowa
 				timerBuntMoment.Tag = 0;
 				timerBuntMoment.Enabled = true;
 			} else if (e.LinkText == "sztuka") {
-				Kwadrat k = new Kwadrat();
-				k.ShowDialog(this);
+				using (Kwadrat k = new Kwadrat())
+					k.ShowDialog(this);
 			} else {
 				this.wizard.SelectedTab = this.tabLato;
 			}
@@ -722,7 +722,8 @@ namespace BajkaOkienkowa
 
 			Graphics g = Graphics.FromHwnd(this.tabBunt.Handle);
 
-			g.FillRectangle(new SolidBrush(tabBunt.BackColor), x - 15, y - 23, 31, 24);
+			using (Brush b = new SolidBrush(tabBunt.BackColor))
+				g.FillRectangle(b, x - 15, y - 23, 31, 24);
 
 			if (by <= 20) {
 				Pen p = new Pen(Color.SkyBlue);
@@ -732,11 +733,13 @@ namespace BajkaOkienkowa
 
 				g.DrawLine(p, x-sx, sy , x-sx-2, sy - 2);
 				g.DrawLine(p, x+sx, sy , x+sx+2, sy - 2);
+				p.Dispose();
 
 				((Timer)sender).Tag = by + 2;
 			} else {
 				((Timer)sender).Enabled = false;
 			}
+			g.Dispose();
 		}
 
 		void hypertextBoxLato_LinkClicked(object sender, LinkClickedEventArgs e)
@@ -792,8 +795,8 @@ namespace BajkaOkienkowa
 		void hypertextBoxSpojrzenie_LinkClicked(object sender, LinkClickedEventArgs e)
 		{
 			if (e.LinkText == "stars") {
-				Stars s = new Stars();
-				s.ShowDialog(this);
+				using (Stars s = new Stars())
+					s.ShowDialog(this);
 			} else if (e.LinkText == "sky") {
 				this.wizard.SelectedTab = this.tabNightSky;
 			} else if (e.LinkText == "oczy") {

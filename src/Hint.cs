@@ -49,6 +49,7 @@ namespace BajkaOkienkowa
             GP.AddPolygon(Points);
             // The window is clipped to the arrow, so nothing is drawn or clicked outside it.
             this.Region = new Region(GP);
+            GP.Dispose();
         }
 
         // Draw the text and the border of the window
@@ -61,14 +62,16 @@ namespace BajkaOkienkowa
             // Centres the text vertically: a 13-pixel line in a 25-pixel window starts at 6. The
             // text starts at 32, which is 8 past the arrow's base.
             x = (w - sizef.Height)/2;
-            e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), 32, x);
+            using (Brush b = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(Text, Font, b, 32, x);
             // Width-1 and Height-1 keep the right and bottom edges inside the window.
             points = new Point[]{new Point(24,Height-1),
                                  new Point(0,Height/2),
                                  new Point(24,0),
                                  new Point(Width-1,0),
                                  new Point(Width-1,Height-1)};
-            e.Graphics.DrawPolygon(new Pen(ForeColor), points);
+            using (Pen p = new Pen(ForeColor))
+                e.Graphics.DrawPolygon(p, points);
         }
 
         // Show the hint attached to a control at its location
@@ -87,10 +90,10 @@ namespace BajkaOkienkowa
         // Change the size of the window to accommodate longer text
         private void Hint_TextChanged(object sender, System.EventArgs e)
         {
-            Graphics g = Graphics.FromHwnd(Handle);
             // Width is the text plus 32 on the left and 9 on the right. Changing Width raises
             // Resize, which rebuilds the region.
-            Width = (int)(g.MeasureString(Text, Font).Width + (32+9));
+            using (Graphics g = Graphics.FromHwnd(Handle))
+                Width = (int)(g.MeasureString(Text, Font).Width + (32+9));
         }
 
         /// <summary>

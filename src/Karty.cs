@@ -132,6 +132,7 @@ namespace BajkaOkienkowa
             }
             // Draws straight onto the control rather than invalidating it.
             DrawSelectedCard(g);
+            g.Dispose();
 		}
 
 		/// <summary>

@@ -36,7 +36,8 @@ namespace BajkaOkienkowa
             graphics.CopyFromScreen(screen.Bounds.X, screen.Bounds.Y, 0, 0, screen.Bounds.Size, CopyPixelOperation.SourceCopy);
 
             //make blur(add transparent black rectangle on: clipBounds)
-            graphics.FillRectangle(new SolidBrush(Color.FromArgb(128, Color.Black)), graphics.ClipBounds);
+            using (Brush brush = new SolidBrush(Color.FromArgb(128, Color.Black)))
+                graphics.FillRectangle(brush, graphics.ClipBounds);
 
             graphics.Dispose();
 
@@ -81,6 +82,8 @@ namespace BajkaOkienkowa
             // Control.FromHandle returns null when the handle is not a Windows Forms control;
             // ShowDialog then uses the active window as owner.
             bool result = form.ShowDialog((IWin32Window)Control.FromHandle(hwndOwner)) == DialogResult.OK;
+            form.BackgroundImage.Dispose();
+            form.Dispose();
             form = null;
 
             return result;

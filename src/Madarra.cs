@@ -162,7 +162,9 @@ namespace BajkaOkienkowa
 			Graphics g = Graphics.FromHwnd( this.Handle );
 			Size size = TextRenderer.MeasureText(texts[i], Font);
 			// Erases the text before the birds take its place.
-			g.FillRectangle(new SolidBrush(BackColor), x[i],y[i], size.Width,size.Height);
+			using (Brush b = new SolidBrush(BackColor))
+				g.FillRectangle(b, x[i],y[i], size.Width,size.Height);
+			g.Dispose();
             int currX = x[i] + delta/2;
             int len = texts[i].Length;
             int next = 0, prev = 0;

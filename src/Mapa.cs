@@ -29,8 +29,9 @@ namespace BajkaOkienkowa
 		{
 			// The caption is drawn twice: a highlight offset 3 pixels right and down as a shadow,
 			// then ForeColor on top.
-			e.Graphics.DrawString(Text, Font, new SolidBrush(SystemColors.ButtonHighlight), new Point(17,12));
-			e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), new Point(14,9));
+			e.Graphics.DrawString(Text, Font, SystemBrushes.ButtonHighlight, new Point(17,12));
+			using (Brush b = new SolidBrush(ForeColor))
+				e.Graphics.DrawString(Text, Font, b, new Point(14,9));
 		}
 
 		/// <summary>
