@@ -21,7 +21,7 @@ namespace BajkaOkienkowa
 			this.tabProlog = new System.Windows.Forms.TabPage();
 			this.hypertextBoxProlog = new HypertextBox.HypertextBox();
 			this.labelPrologMutatorVerse = new System.Windows.Forms.Label();
-			this.pictureBox1 = new System.Windows.Forms.PictureBox();
+			this.pictureBoxSwieca = new System.Windows.Forms.PictureBox();
 			this.tabKot = new System.Windows.Forms.TabPage();
 			this.labelKiciKici = new System.Windows.Forms.Label();
 			this.labelKiciKiciKicia = new System.Windows.Forms.Label();
@@ -34,14 +34,14 @@ namespace BajkaOkienkowa
 			this.tabInstrukcja = new System.Windows.Forms.TabPage();
 			this.hypertextBoxMeta = new HypertextBox.HypertextBox();
 			this.pictureBoxMetawskazowki = new System.Windows.Forms.PictureBox();
-			this.comboBox3 = new System.Windows.Forms.ComboBox();
-			this.label1 = new System.Windows.Forms.Label();
+			this.comboBoxInstrukcja = new System.Windows.Forms.ComboBox();
+			this.labelUkryjWskazowke = new System.Windows.Forms.Label();
 			this.tabSenOKwiatach = new System.Windows.Forms.TabPage();
 			this.pictureBoxSenOKwiatach = new System.Windows.Forms.PictureBox();
 			this.paintingBoxSenOKwiatach = new BajkaOkienkowa.PaintingBox();
 			this.hypertextBoxLato = new HypertextBox.HypertextBox();
 			this.tabBunt = new System.Windows.Forms.TabPage();
-			this.hypertextBox3 = new HypertextBox.HypertextBox();
+			this.hypertextBoxBunt = new HypertextBox.HypertextBox();
 			this.tabLato = new System.Windows.Forms.TabPage();
 			this.hypertextBoxRozmarzenie = new HypertextBox.HypertextBox();
 			this.tabLicentiaPoetica = new System.Windows.Forms.TabPage();
@@ -57,7 +57,7 @@ namespace BajkaOkienkowa
 			this.hypertextBoxPozegnanie = new HypertextBox.HypertextBox();
 			this.tabTabu = new System.Windows.Forms.TabPage();
 			this.hypertextBoxTabu = new HypertextBox.HypertextBox();
-			this.button3 = new System.Windows.Forms.Button();
+			this.buttonTabu = new System.Windows.Forms.Button();
 			this.tabKotZObrazka = new System.Windows.Forms.TabPage();
 			this.pictureBoxKotZObrazka = new System.Windows.Forms.PictureBox();
 			this.labelPrzepiszKot = new System.Windows.Forms.Label();
@@ -93,10 +93,10 @@ namespace BajkaOkienkowa
 			this.tabContextuum = new System.Windows.Forms.TabPage();
 			this.boxPodroz = new HypertextBox.HypertextBox();
 			this.tabSciezka = new System.Windows.Forms.TabPage();
-			this.hypertextBox9 = new HypertextBox.HypertextBox();
+			this.hypertextBoxSciezka = new HypertextBox.HypertextBox();
 			this.tabVide = new System.Windows.Forms.TabPage();
 			this.hypertextBoxVide = new HypertextBox.HypertextBox();
-			this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownVide = new System.Windows.Forms.NumericUpDown();
 			this.ajaxLoaderVide = new System.Windows.Forms.PictureBox();
 			this.tabMagdalenaWychodzi = new System.Windows.Forms.TabPage();
 			this.boxMagdalenaWychodzi = new HypertextBox.HypertextBox();
@@ -125,12 +125,12 @@ namespace BajkaOkienkowa
 			this.tabMadar = new System.Windows.Forms.TabPage();
 			this.buttonMadar = new System.Windows.Forms.Button();
 			this.madarra1 = new BajkaOkienkowa.Madarra();
-			this.linkLabel4 = new System.Windows.Forms.LinkLabel();
-			this.linkLabel5 = new System.Windows.Forms.LinkLabel();
-			this.linkLabel6 = new System.Windows.Forms.LinkLabel();
+			this.linkLabelPiesn = new System.Windows.Forms.LinkLabel();
+			this.linkLabelSlowa = new System.Windows.Forms.LinkLabel();
+			this.linkLabelPrzypis = new System.Windows.Forms.LinkLabel();
 			this.tabSynaesthesia = new System.Windows.Forms.TabPage();
 			this.synaesthesia1 = new BajkaOkienkowa.Synaesthesia();
-			this.hypertextBox5 = new HypertextBox.HypertextBox();
+			this.hypertextBoxSynaesthesia = new HypertextBox.HypertextBox();
 			this.labelSynestezjaNieMaLinkow = new System.Windows.Forms.Label();
 			this.tabMacabre = new System.Windows.Forms.TabPage();
 			this.hypertextBoxMacabre = new HypertextBox.HypertextBox();
@@ -139,12 +139,12 @@ namespace BajkaOkienkowa
 			this.progressBarRzeczywistoscSzara = new System.Windows.Forms.ProgressBar();
 			this.tabFleurRouge = new System.Windows.Forms.TabPage();
 			this.hypertextBoxFleurRouge = new HypertextBox.HypertextBox();
-			this.button1 = new System.Windows.Forms.Button();
+			this.buttonKoniec = new System.Windows.Forms.Button();
 			this.tabFactumEst = new System.Windows.Forms.TabPage();
-			this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+			this.linkLabelKoniec = new System.Windows.Forms.LinkLabel();
 			this.tabOniria = new System.Windows.Forms.TabPage();
 			this.panelOniria = new System.Windows.Forms.Panel();
-			this.textBox1 = new System.Windows.Forms.TextBox();
+			this.textBoxOniria = new System.Windows.Forms.TextBox();
 			this.hypertextBoxOniria = new HypertextBox.HypertextBox();
 			this.tabMagdalena = new System.Windows.Forms.TabPage();
 			this.hypertextBoxMagdalena = new HypertextBox.HypertextBox();
@@ -163,7 +163,7 @@ namespace BajkaOkienkowa
 			this.hypertextBoxFiatUrbs = new HypertextBox.HypertextBox();
 			this.tabDeprywacjaSensoryczna = new System.Windows.Forms.TabPage();
 			this.tabTy = new System.Windows.Forms.TabPage();
-			this.hypertextBox10 = new HypertextBox.HypertextBox();
+			this.hypertextBoxTy = new HypertextBox.HypertextBox();
 			this.tabPersona = new System.Windows.Forms.TabPage();
 			this.boxPersonaApparet = new System.Windows.Forms.RichTextBox();
 			this.labelTitle = new System.Windows.Forms.Label();
@@ -184,11 +184,11 @@ namespace BajkaOkienkowa
 			this.lightboxSchemat = new BajkaOkienkowa.Lightbox1();
 			this.customMessageBoxKoniec = new BajkaOkienkowa.CustomMessageBox();
 			this.contextMenuStripLicentia = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolStripMenuItemKopiuj = new System.Windows.Forms.ToolStripMenuItem();
 			this.imageListPersonae = new System.Windows.Forms.ImageList(this.components);
 			this.wizard.SuspendLayout();
 			this.tabProlog.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBoxSwieca)).BeginInit();
 			this.tabKot.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBoxKot)).BeginInit();
 			this.tabInstrukcja.SuspendLayout();
@@ -220,7 +220,7 @@ namespace BajkaOkienkowa
 			this.tabContextuum.SuspendLayout();
 			this.tabSciezka.SuspendLayout();
 			this.tabVide.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownVide)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.ajaxLoaderVide)).BeginInit();
 			this.tabMagdalenaWychodzi.SuspendLayout();
 			this.tabCoRobilaMagdalena.SuspendLayout();
@@ -312,7 +312,7 @@ namespace BajkaOkienkowa
 			// 
 			this.tabProlog.Controls.Add(this.hypertextBoxProlog);
 			this.tabProlog.Controls.Add(this.labelPrologMutatorVerse);
-			this.tabProlog.Controls.Add(this.pictureBox1);
+			this.tabProlog.Controls.Add(this.pictureBoxSwieca);
 			this.tabProlog.BackColor = System.Drawing.Color.Linen;
 			this.tabProlog.Name = "tabProlog";
 			this.tabProlog.TabIndex = 0;
@@ -342,15 +342,15 @@ namespace BajkaOkienkowa
 			this.labelPrologMutatorVerse.TabIndex = 1;
 			this.labelPrologMutatorVerse.Text = "Spojrzała na przemoczonego mężczyznę siedzącego w głębi.";
 			// 
-			// pictureBox1
+			// pictureBoxSwieca
 			// 
-			this.pictureBox1.Image = global::BajkaOkienkowa.Properties.Resources.swieca;
-			this.pictureBox1.Location = new System.Drawing.Point(500, 200);
-			this.pictureBox1.Name = "pictureBox1";
-			this.pictureBox1.Size = new System.Drawing.Size(120, 140);
-			this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-			this.pictureBox1.TabIndex = 2;
-			this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+			this.pictureBoxSwieca.Image = global::BajkaOkienkowa.Properties.Resources.swieca;
+			this.pictureBoxSwieca.Location = new System.Drawing.Point(500, 200);
+			this.pictureBoxSwieca.Name = "pictureBoxSwieca";
+			this.pictureBoxSwieca.Size = new System.Drawing.Size(120, 140);
+			this.pictureBoxSwieca.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+			this.pictureBoxSwieca.TabIndex = 2;
+			this.pictureBoxSwieca.Click += new System.EventHandler(this.pictureBoxSwieca_Click);
 			// 
 			// tabKot
 			// 
@@ -463,8 +463,8 @@ namespace BajkaOkienkowa
 			// 
 			this.tabInstrukcja.Controls.Add(this.hypertextBoxMeta);
 			this.tabInstrukcja.Controls.Add(this.pictureBoxMetawskazowki);
-			this.tabInstrukcja.Controls.Add(this.comboBox3);
-			this.tabInstrukcja.Controls.Add(this.label1);
+			this.tabInstrukcja.Controls.Add(this.comboBoxInstrukcja);
+			this.tabInstrukcja.Controls.Add(this.labelUkryjWskazowke);
 			this.tabInstrukcja.BackColor = System.Drawing.Color.Linen;
 			this.tabInstrukcja.Name = "tabInstrukcja";
 			this.tabInstrukcja.TabIndex = 2;
@@ -495,33 +495,33 @@ namespace BajkaOkienkowa
 			this.pictureBoxMetawskazowki.TabIndex = 1;
 			this.pictureBoxMetawskazowki.Click += new System.EventHandler(this.pictureBoxMetawskazowki_Click);
 			// 
-			// comboBox3
+			// comboBoxInstrukcja
 			// 
-			this.comboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-			this.comboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBox3.FormattingEnabled = true;
-			this.comboBox3.Items.AddRange(new object[] {
+			this.comboBoxInstrukcja.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.comboBoxInstrukcja.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxInstrukcja.FormattingEnabled = true;
+			this.comboBoxInstrukcja.Items.AddRange(new object[] {
             "raz",
             "dwa",
             "trzy"});
-			this.comboBox3.Location = new System.Drawing.Point(230, 200);
-			this.comboBox3.Name = "comboBox3";
-			this.comboBox3.Size = new System.Drawing.Size(60, 21);
-			this.comboBox3.TabIndex = 2;
-			this.comboBox3.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.comboBox3_DrawItem);
+			this.comboBoxInstrukcja.Location = new System.Drawing.Point(230, 200);
+			this.comboBoxInstrukcja.Name = "comboBoxInstrukcja";
+			this.comboBoxInstrukcja.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxInstrukcja.TabIndex = 2;
+			this.comboBoxInstrukcja.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.comboBoxInstrukcja_DrawItem);
 			// 
-			// label1
+			// labelUkryjWskazowke
 			// 
-			this.label1.AutoSize = true;
-			this.label1.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.label1.Location = new System.Drawing.Point(230, 240);
-			this.label1.Name = "label1";
-			this.label1.TabIndex = 3;
-			this.label1.Text = "ukryj tę wskazówkę";
-			this.label1.Click += new System.EventHandler(this.label1_Click);
-			this.label1.Paint += new System.Windows.Forms.PaintEventHandler(this.label1_Paint);
-			this.label1.MouseEnter += new System.EventHandler(this.label1_MouseEnter);
-			this.label1.MouseLeave += new System.EventHandler(this.label1_MouseLeave);
+			this.labelUkryjWskazowke.AutoSize = true;
+			this.labelUkryjWskazowke.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.labelUkryjWskazowke.Location = new System.Drawing.Point(230, 240);
+			this.labelUkryjWskazowke.Name = "labelUkryjWskazowke";
+			this.labelUkryjWskazowke.TabIndex = 3;
+			this.labelUkryjWskazowke.Text = "ukryj tę wskazówkę";
+			this.labelUkryjWskazowke.Click += new System.EventHandler(this.labelUkryjWskazowke_Click);
+			this.labelUkryjWskazowke.Paint += new System.Windows.Forms.PaintEventHandler(this.labelUkryjWskazowke_Paint);
+			this.labelUkryjWskazowke.MouseEnter += new System.EventHandler(this.labelUkryjWskazowke_MouseEnter);
+			this.labelUkryjWskazowke.MouseLeave += new System.EventHandler(this.labelUkryjWskazowke_MouseLeave);
 			// 
 			// tabSenOKwiatach
 			// 
@@ -566,25 +566,25 @@ namespace BajkaOkienkowa
 			// 
 			// tabBunt
 			// 
-			this.tabBunt.Controls.Add(this.hypertextBox3);
+			this.tabBunt.Controls.Add(this.hypertextBoxBunt);
 			this.tabBunt.BackColor = System.Drawing.Color.Linen;
 			this.tabBunt.Name = "tabBunt";
 			this.tabBunt.TabIndex = 4;
 			this.tabBunt.Text = "Bunt";
 			// 
-			// hypertextBox3
+			// hypertextBoxBunt
 			// 
-			this.hypertextBox3.BackColor = System.Drawing.Color.Linen;
-			this.hypertextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.hypertextBox3.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-			this.hypertextBox3.Location = new System.Drawing.Point(10, 95);
-			this.hypertextBox3.Name = "hypertextBox3";
-			this.hypertextBox3.ReadOnly = true;
-			this.hypertextBox3.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
-			this.hypertextBox3.Size = new System.Drawing.Size(620, 200);
-			this.hypertextBox3.TabIndex = 0;
-			this.hypertextBox3.Text = "Nadszedł <a href=moment>ten moment</a>, w którym kwiaty wyskoczyły z obrazu.\r\nBunt! Prawdziwa <a href=sztuka>sztuka</a> zawsze łamie zasady — choćby czarnym kwadratem\r\nna białym tle.\r\n\r\nA może wolisz wspomnieć tamto <a href=lato>lato</a>?";
-			this.hypertextBox3.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBox3_LinkClicked);
+			this.hypertextBoxBunt.BackColor = System.Drawing.Color.Linen;
+			this.hypertextBoxBunt.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.hypertextBoxBunt.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.hypertextBoxBunt.Location = new System.Drawing.Point(10, 95);
+			this.hypertextBoxBunt.Name = "hypertextBoxBunt";
+			this.hypertextBoxBunt.ReadOnly = true;
+			this.hypertextBoxBunt.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
+			this.hypertextBoxBunt.Size = new System.Drawing.Size(620, 200);
+			this.hypertextBoxBunt.TabIndex = 0;
+			this.hypertextBoxBunt.Text = "Nadszedł <a href=moment>ten moment</a>, w którym kwiaty wyskoczyły z obrazu.\r\nBunt! Prawdziwa <a href=sztuka>sztuka</a> zawsze łamie zasady — choćby czarnym kwadratem\r\nna białym tle.\r\n\r\nA może wolisz wspomnieć tamto <a href=lato>lato</a>?";
+			this.hypertextBoxBunt.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBoxBunt_LinkClicked);
 			// 
 			// tabLato
 			// 
@@ -729,7 +729,7 @@ namespace BajkaOkienkowa
 			// tabTabu
 			// 
 			this.tabTabu.Controls.Add(this.hypertextBoxTabu);
-			this.tabTabu.Controls.Add(this.button3);
+			this.tabTabu.Controls.Add(this.buttonTabu);
 			this.tabTabu.BackColor = System.Drawing.Color.Linen;
 			this.tabTabu.Name = "tabTabu";
 			this.tabTabu.TabIndex = 9;
@@ -748,15 +748,15 @@ namespace BajkaOkienkowa
 			this.hypertextBoxTabu.TabIndex = 0;
 			this.hypertextBoxTabu.Text = "Są gry, o których się nie mówi. Karty leżą na stole grzbietami do góry —\r\nkażda skrywa radę, której nie wypada czytać na głos.";
 			// 
-			// button3
+			// buttonTabu
 			// 
-			this.button3.Location = new System.Drawing.Point(10, 120);
-			this.button3.Name = "button3";
-			this.button3.Size = new System.Drawing.Size(100, 25);
-			this.button3.TabIndex = 1;
-			this.button3.Text = "Zagraj";
-			this.button3.UseVisualStyleBackColor = true;
-			this.button3.Click += new System.EventHandler(this.button3_Click);
+			this.buttonTabu.Location = new System.Drawing.Point(10, 120);
+			this.buttonTabu.Name = "buttonTabu";
+			this.buttonTabu.Size = new System.Drawing.Size(100, 25);
+			this.buttonTabu.TabIndex = 1;
+			this.buttonTabu.Text = "Zagraj";
+			this.buttonTabu.UseVisualStyleBackColor = true;
+			this.buttonTabu.Click += new System.EventHandler(this.buttonTabu_Click);
 			// 
 			// tabKotZObrazka
 			// 
@@ -1123,30 +1123,30 @@ namespace BajkaOkienkowa
 			// 
 			// tabSciezka
 			// 
-			this.tabSciezka.Controls.Add(this.hypertextBox9);
+			this.tabSciezka.Controls.Add(this.hypertextBoxSciezka);
 			this.tabSciezka.BackColor = System.Drawing.Color.Linen;
 			this.tabSciezka.Name = "tabSciezka";
 			this.tabSciezka.TabIndex = 19;
 			this.tabSciezka.Text = "Ścieżka";
 			// 
-			// hypertextBox9
+			// hypertextBoxSciezka
 			// 
-			this.hypertextBox9.BackColor = System.Drawing.Color.Linen;
-			this.hypertextBox9.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.hypertextBox9.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-			this.hypertextBox9.Location = new System.Drawing.Point(10, 10);
-			this.hypertextBox9.Name = "hypertextBox9";
-			this.hypertextBox9.ReadOnly = true;
-			this.hypertextBox9.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
-			this.hypertextBox9.Size = new System.Drawing.Size(620, 100);
-			this.hypertextBox9.TabIndex = 0;
-			this.hypertextBox9.Text = "Ścieżka wiła się wśród traw i znikała we mgle nad rzeką.\r\n<a href=vide>Zobacz</a>, dokąd prowadzi.";
-			this.hypertextBox9.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBox9_LinkClicked);
+			this.hypertextBoxSciezka.BackColor = System.Drawing.Color.Linen;
+			this.hypertextBoxSciezka.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.hypertextBoxSciezka.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.hypertextBoxSciezka.Location = new System.Drawing.Point(10, 10);
+			this.hypertextBoxSciezka.Name = "hypertextBoxSciezka";
+			this.hypertextBoxSciezka.ReadOnly = true;
+			this.hypertextBoxSciezka.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
+			this.hypertextBoxSciezka.Size = new System.Drawing.Size(620, 100);
+			this.hypertextBoxSciezka.TabIndex = 0;
+			this.hypertextBoxSciezka.Text = "Ścieżka wiła się wśród traw i znikała we mgle nad rzeką.\r\n<a href=vide>Zobacz</a>, dokąd prowadzi.";
+			this.hypertextBoxSciezka.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBoxSciezka_LinkClicked);
 			// 
 			// tabVide
 			// 
 			this.tabVide.Controls.Add(this.hypertextBoxVide);
-			this.tabVide.Controls.Add(this.numericUpDown1);
+			this.tabVide.Controls.Add(this.numericUpDownVide);
 			this.tabVide.Controls.Add(this.ajaxLoaderVide);
 			this.tabVide.BackColor = System.Drawing.Color.Linen;
 			this.tabVide.Name = "tabVide";
@@ -1167,13 +1167,13 @@ namespace BajkaOkienkowa
 			this.hypertextBoxVide.TabIndex = 0;
 			this.hypertextBoxVide.Text = "Vide — patrz. Nad łąkami, nisko nad mgłą,\r\nleci klucz żurawi. Skrzydła biją powoli,\r\njakby ptaki miały przed sobą całą wieczność.\r\n\r\nPolicz je, zanim znikną za horyzontem,\r\ni wpisz obok, ile ich widzisz.\r\n\r\n\r\nLiczysz i liczysz, a one wciąż lecą i lecą.\r\nZanim skończysz, klucz rozpływa się w niebie,\r\na Ty zostajesz z liczbą, która nic nie znaczy.\r\nWażne było tylko to, że patrzyłeś.";
 			// 
-			// numericUpDown1
+			// numericUpDownVide
 			// 
-			this.numericUpDown1.Location = new System.Drawing.Point(460, 90);
-			this.numericUpDown1.Name = "numericUpDown1";
-			this.numericUpDown1.Size = new System.Drawing.Size(60, 20);
-			this.numericUpDown1.TabIndex = 1;
-			this.numericUpDown1.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+			this.numericUpDownVide.Location = new System.Drawing.Point(460, 90);
+			this.numericUpDownVide.Name = "numericUpDownVide";
+			this.numericUpDownVide.Size = new System.Drawing.Size(60, 20);
+			this.numericUpDownVide.TabIndex = 1;
+			this.numericUpDownVide.ValueChanged += new System.EventHandler(this.numericUpDownVide_ValueChanged);
 			// 
 			// ajaxLoaderVide
 			// 
@@ -1445,9 +1445,9 @@ namespace BajkaOkienkowa
 			// 
 			this.tabMadar.Controls.Add(this.buttonMadar);
 			this.tabMadar.Controls.Add(this.madarra1);
-			this.tabMadar.Controls.Add(this.linkLabel4);
-			this.tabMadar.Controls.Add(this.linkLabel5);
-			this.tabMadar.Controls.Add(this.linkLabel6);
+			this.tabMadar.Controls.Add(this.linkLabelPiesn);
+			this.tabMadar.Controls.Add(this.linkLabelSlowa);
+			this.tabMadar.Controls.Add(this.linkLabelPrzypis);
 			this.tabMadar.BackColor = System.Drawing.Color.Linen;
 			this.tabMadar.Name = "tabMadar";
 			this.tabMadar.TabIndex = 28;
@@ -1473,42 +1473,42 @@ namespace BajkaOkienkowa
 			this.madarra1.Visible = false;
 			this.madarra1.AnimationComplete += new System.EventHandler(this.madarra1_AnimationComplete);
 			// 
-			// linkLabel4
+			// linkLabelPiesn
 			// 
-			this.linkLabel4.AutoSize = true;
-			this.linkLabel4.Location = new System.Drawing.Point(500, 80);
-			this.linkLabel4.Name = "linkLabel4";
-			this.linkLabel4.TabIndex = 2;
-			this.linkLabel4.Tag = "0";
-			this.linkLabel4.Text = "Niech pieśń uleci";
-			this.linkLabel4.Visible = false;
-			this.linkLabel4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel4_LinkClicked);
+			this.linkLabelPiesn.AutoSize = true;
+			this.linkLabelPiesn.Location = new System.Drawing.Point(500, 80);
+			this.linkLabelPiesn.Name = "linkLabelPiesn";
+			this.linkLabelPiesn.TabIndex = 2;
+			this.linkLabelPiesn.Tag = "0";
+			this.linkLabelPiesn.Text = "Niech pieśń uleci";
+			this.linkLabelPiesn.Visible = false;
+			this.linkLabelPiesn.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelMadar_LinkClicked);
 			// 
-			// linkLabel5
+			// linkLabelSlowa
 			// 
-			this.linkLabel5.AutoSize = true;
-			this.linkLabel5.Location = new System.Drawing.Point(500, 110);
-			this.linkLabel5.Name = "linkLabel5";
-			this.linkLabel5.TabIndex = 3;
-			this.linkLabel5.Tag = "1";
-			this.linkLabel5.Text = "Niech słowa odfruną";
-			this.linkLabel5.Visible = false;
-			this.linkLabel5.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel4_LinkClicked);
+			this.linkLabelSlowa.AutoSize = true;
+			this.linkLabelSlowa.Location = new System.Drawing.Point(500, 110);
+			this.linkLabelSlowa.Name = "linkLabelSlowa";
+			this.linkLabelSlowa.TabIndex = 3;
+			this.linkLabelSlowa.Tag = "1";
+			this.linkLabelSlowa.Text = "Niech słowa odfruną";
+			this.linkLabelSlowa.Visible = false;
+			this.linkLabelSlowa.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelMadar_LinkClicked);
 			// 
-			// linkLabel6
+			// linkLabelPrzypis
 			// 
-			this.linkLabel6.AutoSize = true;
-			this.linkLabel6.Location = new System.Drawing.Point(500, 140);
-			this.linkLabel6.Name = "linkLabel6";
-			this.linkLabel6.TabIndex = 4;
-			this.linkLabel6.Text = "przypis";
-			this.linkLabel6.Visible = false;
-			this.linkLabel6.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel6_LinkClicked);
+			this.linkLabelPrzypis.AutoSize = true;
+			this.linkLabelPrzypis.Location = new System.Drawing.Point(500, 140);
+			this.linkLabelPrzypis.Name = "linkLabelPrzypis";
+			this.linkLabelPrzypis.TabIndex = 4;
+			this.linkLabelPrzypis.Text = "przypis";
+			this.linkLabelPrzypis.Visible = false;
+			this.linkLabelPrzypis.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelPrzypis_LinkClicked);
 			// 
 			// tabSynaesthesia
 			// 
 			this.tabSynaesthesia.Controls.Add(this.synaesthesia1);
-			this.tabSynaesthesia.Controls.Add(this.hypertextBox5);
+			this.tabSynaesthesia.Controls.Add(this.hypertextBoxSynaesthesia);
 			this.tabSynaesthesia.Controls.Add(this.labelSynestezjaNieMaLinkow);
 			this.tabSynaesthesia.BackColor = System.Drawing.Color.Linen;
 			this.tabSynaesthesia.Name = "tabSynaesthesia";
@@ -1523,20 +1523,20 @@ namespace BajkaOkienkowa
 			this.synaesthesia1.TabIndex = 0;
 			this.synaesthesia1.Visible = false;
 			// 
-			// hypertextBox5
+			// hypertextBoxSynaesthesia
 			// 
-			this.hypertextBox5.BackColor = System.Drawing.Color.Linen;
-			this.hypertextBox5.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.hypertextBox5.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-			this.hypertextBox5.Location = new System.Drawing.Point(10, 70);
-			this.hypertextBox5.Name = "hypertextBox5";
-			this.hypertextBox5.ReadOnly = true;
-			this.hypertextBox5.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
-			this.hypertextBox5.Size = new System.Drawing.Size(620, 150);
-			this.hypertextBox5.TabIndex = 1;
-			this.hypertextBox5.Text = "Synestezja: litery mają kolory, dźwięki mają smak, a słowa pachną.\r\nNajedź na ten tekst i poszukaj w nim linków.";
-			this.hypertextBox5.MouseEnter += new System.EventHandler(this.hypertextBox5_MouseEnter);
-			this.hypertextBox5.MouseLeave += new System.EventHandler(this.hypertextBox5_MouseLeave);
+			this.hypertextBoxSynaesthesia.BackColor = System.Drawing.Color.Linen;
+			this.hypertextBoxSynaesthesia.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.hypertextBoxSynaesthesia.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.hypertextBoxSynaesthesia.Location = new System.Drawing.Point(10, 70);
+			this.hypertextBoxSynaesthesia.Name = "hypertextBoxSynaesthesia";
+			this.hypertextBoxSynaesthesia.ReadOnly = true;
+			this.hypertextBoxSynaesthesia.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
+			this.hypertextBoxSynaesthesia.Size = new System.Drawing.Size(620, 150);
+			this.hypertextBoxSynaesthesia.TabIndex = 1;
+			this.hypertextBoxSynaesthesia.Text = "Synestezja: litery mają kolory, dźwięki mają smak, a słowa pachną.\r\nNajedź na ten tekst i poszukaj w nim linków.";
+			this.hypertextBoxSynaesthesia.MouseEnter += new System.EventHandler(this.hypertextBoxSynaesthesia_MouseEnter);
+			this.hypertextBoxSynaesthesia.MouseLeave += new System.EventHandler(this.hypertextBoxSynaesthesia_MouseLeave);
 			// 
 			// labelSynestezjaNieMaLinkow
 			// 
@@ -1604,7 +1604,7 @@ namespace BajkaOkienkowa
 			// tabFleurRouge
 			// 
 			this.tabFleurRouge.Controls.Add(this.hypertextBoxFleurRouge);
-			this.tabFleurRouge.Controls.Add(this.button1);
+			this.tabFleurRouge.Controls.Add(this.buttonKoniec);
 			this.tabFleurRouge.BackColor = System.Drawing.Color.Linen;
 			this.tabFleurRouge.Name = "tabFleurRouge";
 			this.tabFleurRouge.TabIndex = 32;
@@ -1623,34 +1623,34 @@ namespace BajkaOkienkowa
 			this.hypertextBoxFleurRouge.TabIndex = 0;
 			this.hypertextBoxFleurRouge.Text = "Fleur rouge — czerwony kwiat na peronie. Ktoś go zgubił, ktoś inny podniesie.\r\nMożesz zacząć od nowa: „Dalej >” zaprowadzi Cię do prologu.\r\nAlbo zakończyć tę opowieść.";
 			// 
-			// button1
+			// buttonKoniec
 			// 
-			this.button1.Location = new System.Drawing.Point(10, 120);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(100, 25);
-			this.button1.TabIndex = 1;
-			this.button1.Text = "Koniec";
-			this.button1.UseVisualStyleBackColor = true;
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.buttonKoniec.Location = new System.Drawing.Point(10, 120);
+			this.buttonKoniec.Name = "buttonKoniec";
+			this.buttonKoniec.Size = new System.Drawing.Size(100, 25);
+			this.buttonKoniec.TabIndex = 1;
+			this.buttonKoniec.Text = "Koniec";
+			this.buttonKoniec.UseVisualStyleBackColor = true;
+			this.buttonKoniec.Click += new System.EventHandler(this.buttonKoniec_Click);
 			// 
 			// tabFactumEst
 			// 
-			this.tabFactumEst.Controls.Add(this.linkLabel2);
+			this.tabFactumEst.Controls.Add(this.linkLabelKoniec);
 			this.tabFactumEst.BackColor = System.Drawing.Color.Linen;
 			this.tabFactumEst.Name = "tabFactumEst";
 			this.tabFactumEst.TabIndex = 33;
 			this.tabFactumEst.Tag = "n";
 			this.tabFactumEst.Text = "Factum est";
 			// 
-			// linkLabel2
+			// linkLabelKoniec
 			// 
-			this.linkLabel2.AutoSize = true;
-			this.linkLabel2.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-			this.linkLabel2.Location = new System.Drawing.Point(270, 150);
-			this.linkLabel2.Name = "linkLabel2";
-			this.linkLabel2.TabIndex = 0;
-			this.linkLabel2.Text = "Koniec";
-			this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+			this.linkLabelKoniec.AutoSize = true;
+			this.linkLabelKoniec.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.linkLabelKoniec.Location = new System.Drawing.Point(270, 150);
+			this.linkLabelKoniec.Name = "linkLabelKoniec";
+			this.linkLabelKoniec.TabIndex = 0;
+			this.linkLabelKoniec.Text = "Koniec";
+			this.linkLabelKoniec.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelKoniec_LinkClicked);
 			// 
 			// tabOniria
 			// 
@@ -1662,7 +1662,7 @@ namespace BajkaOkienkowa
 			// 
 			// panelOniria
 			// 
-			this.panelOniria.Controls.Add(this.textBox1);
+			this.panelOniria.Controls.Add(this.textBoxOniria);
 			this.panelOniria.Controls.Add(this.hypertextBoxOniria);
 			this.panelOniria.AutoScroll = true;
 			this.panelOniria.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1671,14 +1671,14 @@ namespace BajkaOkienkowa
 			this.panelOniria.Size = new System.Drawing.Size(650, 380);
 			this.panelOniria.TabIndex = 0;
 			// 
-			// textBox1
+			// textBoxOniria
 			// 
-			this.textBox1.Location = new System.Drawing.Point(240, 347);
-			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = new System.Drawing.Size(80, 20);
-			this.textBox1.TabIndex = 0;
-			this.textBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
-			this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+			this.textBoxOniria.Location = new System.Drawing.Point(240, 347);
+			this.textBoxOniria.Name = "textBoxOniria";
+			this.textBoxOniria.Size = new System.Drawing.Size(80, 20);
+			this.textBoxOniria.TabIndex = 0;
+			this.textBoxOniria.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxOniria_KeyPress);
+			this.textBoxOniria.TextChanged += new System.EventHandler(this.textBoxOniria_TextChanged);
 			// 
 			// hypertextBoxOniria
 			// 
@@ -1859,25 +1859,25 @@ namespace BajkaOkienkowa
 			// 
 			// tabTy
 			// 
-			this.tabTy.Controls.Add(this.hypertextBox10);
+			this.tabTy.Controls.Add(this.hypertextBoxTy);
 			this.tabTy.BackColor = System.Drawing.Color.Linen;
 			this.tabTy.Name = "tabTy";
 			this.tabTy.TabIndex = 42;
 			this.tabTy.Text = "Ty";
 			// 
-			// hypertextBox10
+			// hypertextBoxTy
 			// 
-			this.hypertextBox10.BackColor = System.Drawing.Color.Linen;
-			this.hypertextBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.hypertextBox10.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-			this.hypertextBox10.Location = new System.Drawing.Point(10, 10);
-			this.hypertextBox10.Name = "hypertextBox10";
-			this.hypertextBox10.ReadOnly = true;
-			this.hypertextBox10.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
-			this.hypertextBox10.Size = new System.Drawing.Size(620, 200);
-			this.hypertextBox10.TabIndex = 0;
-			this.hypertextBox10.Text = "Ty — czytelnik tej opowieści. To dla Ciebie pisano każde słowo,\r\na Twoje imię wplata się w tekst, gdy tylko je wpiszesz.\r\nAutor zostawił Ci swój <a href=rekopis>rękopis</a>.";
-			this.hypertextBox10.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBox10_LinkClicked);
+			this.hypertextBoxTy.BackColor = System.Drawing.Color.Linen;
+			this.hypertextBoxTy.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.hypertextBoxTy.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.hypertextBoxTy.Location = new System.Drawing.Point(10, 10);
+			this.hypertextBoxTy.Name = "hypertextBoxTy";
+			this.hypertextBoxTy.ReadOnly = true;
+			this.hypertextBoxTy.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
+			this.hypertextBoxTy.Size = new System.Drawing.Size(620, 200);
+			this.hypertextBoxTy.TabIndex = 0;
+			this.hypertextBoxTy.Text = "Ty — czytelnik tej opowieści. To dla Ciebie pisano każde słowo,\r\na Twoje imię wplata się w tekst, gdy tylko je wpiszesz.\r\nAutor zostawił Ci swój <a href=rekopis>rękopis</a>.";
+			this.hypertextBoxTy.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.hypertextBoxTy_LinkClicked);
 			// 
 			// tabPersona
 			// 
@@ -1915,7 +1915,7 @@ namespace BajkaOkienkowa
 			this.buttonBeginning.TabIndex = 2;
 			this.buttonBeginning.Text = "Początek";
 			this.buttonBeginning.UseVisualStyleBackColor = true;
-			this.buttonBeginning.Click += new System.EventHandler(this.button2_Click);
+			this.buttonBeginning.Click += new System.EventHandler(this.buttonBeginning_Click);
 			// 
 			// buttonBack
 			// 
@@ -2010,17 +2010,17 @@ namespace BajkaOkienkowa
 			// contextMenuStripLicentia
 			// 
 			this.contextMenuStripLicentia.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1});
+            this.toolStripMenuItemKopiuj});
 			this.contextMenuStripLicentia.Name = "contextMenuStripLicentia";
 			this.contextMenuStripLicentia.Size = new System.Drawing.Size(110, 26);
 			// 
-			// toolStripMenuItem1
+			// toolStripMenuItemKopiuj
 			// 
-			this.toolStripMenuItem1.Image = global::BajkaOkienkowa.Properties.Resources.page_copy;
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new System.Drawing.Size(109, 22);
-			this.toolStripMenuItem1.Text = "Kopiuj";
-			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.toolStripMenuItemKopiuj.Image = global::BajkaOkienkowa.Properties.Resources.page_copy;
+			this.toolStripMenuItemKopiuj.Name = "toolStripMenuItemKopiuj";
+			this.toolStripMenuItemKopiuj.Size = new System.Drawing.Size(109, 22);
+			this.toolStripMenuItemKopiuj.Text = "Kopiuj";
+			this.toolStripMenuItemKopiuj.Click += new System.EventHandler(this.toolStripMenuItemKopiuj_Click);
 			// 
 			// imageListPersonae
 			// 
@@ -2103,7 +2103,7 @@ namespace BajkaOkienkowa
 			this.tabMagdalenaWychodzi.ResumeLayout(false);
 			this.tabMagdalenaWychodzi.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.ajaxLoaderVide)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownVide)).EndInit();
 			this.tabVide.ResumeLayout(false);
 			this.tabVide.PerformLayout();
 			this.tabSciezka.ResumeLayout(false);
@@ -2161,7 +2161,7 @@ namespace BajkaOkienkowa
 			((System.ComponentModel.ISupportInitialize)(this.pictureBoxKot)).EndInit();
 			this.tabKot.ResumeLayout(false);
 			this.tabKot.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBoxSwieca)).EndInit();
 			this.tabProlog.ResumeLayout(false);
 			this.tabProlog.PerformLayout();
 			this.wizard.ResumeLayout(false);
@@ -2174,7 +2174,7 @@ namespace BajkaOkienkowa
 		private System.Windows.Forms.TabPage tabProlog;
 		private HypertextBox.HypertextBox hypertextBoxProlog;
 		private System.Windows.Forms.Label labelPrologMutatorVerse;
-		private System.Windows.Forms.PictureBox pictureBox1;
+		private System.Windows.Forms.PictureBox pictureBoxSwieca;
 		private System.Windows.Forms.TabPage tabKot;
 		private System.Windows.Forms.Label labelKiciKici;
 		private System.Windows.Forms.Label labelKiciKiciKicia;
@@ -2187,14 +2187,14 @@ namespace BajkaOkienkowa
 		private System.Windows.Forms.TabPage tabInstrukcja;
 		private HypertextBox.HypertextBox hypertextBoxMeta;
 		private System.Windows.Forms.PictureBox pictureBoxMetawskazowki;
-		private System.Windows.Forms.ComboBox comboBox3;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.ComboBox comboBoxInstrukcja;
+		private System.Windows.Forms.Label labelUkryjWskazowke;
 		private System.Windows.Forms.TabPage tabSenOKwiatach;
 		private System.Windows.Forms.PictureBox pictureBoxSenOKwiatach;
 		private BajkaOkienkowa.PaintingBox paintingBoxSenOKwiatach;
 		private HypertextBox.HypertextBox hypertextBoxLato;
 		private System.Windows.Forms.TabPage tabBunt;
-		private HypertextBox.HypertextBox hypertextBox3;
+		private HypertextBox.HypertextBox hypertextBoxBunt;
 		private System.Windows.Forms.TabPage tabLato;
 		private HypertextBox.HypertextBox hypertextBoxRozmarzenie;
 		private System.Windows.Forms.TabPage tabLicentiaPoetica;
@@ -2210,7 +2210,7 @@ namespace BajkaOkienkowa
 		private HypertextBox.HypertextBox hypertextBoxPozegnanie;
 		private System.Windows.Forms.TabPage tabTabu;
 		private HypertextBox.HypertextBox hypertextBoxTabu;
-		private System.Windows.Forms.Button button3;
+		private System.Windows.Forms.Button buttonTabu;
 		private System.Windows.Forms.TabPage tabKotZObrazka;
 		private System.Windows.Forms.PictureBox pictureBoxKotZObrazka;
 		private System.Windows.Forms.Label labelPrzepiszKot;
@@ -2246,10 +2246,10 @@ namespace BajkaOkienkowa
 		private System.Windows.Forms.TabPage tabContextuum;
 		private HypertextBox.HypertextBox boxPodroz;
 		private System.Windows.Forms.TabPage tabSciezka;
-		private HypertextBox.HypertextBox hypertextBox9;
+		private HypertextBox.HypertextBox hypertextBoxSciezka;
 		private System.Windows.Forms.TabPage tabVide;
 		private HypertextBox.HypertextBox hypertextBoxVide;
-		private System.Windows.Forms.NumericUpDown numericUpDown1;
+		private System.Windows.Forms.NumericUpDown numericUpDownVide;
 		private System.Windows.Forms.PictureBox ajaxLoaderVide;
 		private System.Windows.Forms.TabPage tabMagdalenaWychodzi;
 		private HypertextBox.HypertextBox boxMagdalenaWychodzi;
@@ -2278,12 +2278,12 @@ namespace BajkaOkienkowa
 		private System.Windows.Forms.TabPage tabMadar;
 		private System.Windows.Forms.Button buttonMadar;
 		private BajkaOkienkowa.Madarra madarra1;
-		private System.Windows.Forms.LinkLabel linkLabel4;
-		private System.Windows.Forms.LinkLabel linkLabel5;
-		private System.Windows.Forms.LinkLabel linkLabel6;
+		private System.Windows.Forms.LinkLabel linkLabelPiesn;
+		private System.Windows.Forms.LinkLabel linkLabelSlowa;
+		private System.Windows.Forms.LinkLabel linkLabelPrzypis;
 		private System.Windows.Forms.TabPage tabSynaesthesia;
 		private BajkaOkienkowa.Synaesthesia synaesthesia1;
-		private HypertextBox.HypertextBox hypertextBox5;
+		private HypertextBox.HypertextBox hypertextBoxSynaesthesia;
 		private System.Windows.Forms.Label labelSynestezjaNieMaLinkow;
 		private System.Windows.Forms.TabPage tabMacabre;
 		private HypertextBox.HypertextBox hypertextBoxMacabre;
@@ -2292,12 +2292,12 @@ namespace BajkaOkienkowa
 		private System.Windows.Forms.ProgressBar progressBarRzeczywistoscSzara;
 		private System.Windows.Forms.TabPage tabFleurRouge;
 		private HypertextBox.HypertextBox hypertextBoxFleurRouge;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button buttonKoniec;
 		private System.Windows.Forms.TabPage tabFactumEst;
-		private System.Windows.Forms.LinkLabel linkLabel2;
+		private System.Windows.Forms.LinkLabel linkLabelKoniec;
 		private System.Windows.Forms.TabPage tabOniria;
 		private System.Windows.Forms.Panel panelOniria;
-		private System.Windows.Forms.TextBox textBox1;
+		private System.Windows.Forms.TextBox textBoxOniria;
 		private HypertextBox.HypertextBox hypertextBoxOniria;
 		private System.Windows.Forms.TabPage tabMagdalena;
 		private HypertextBox.HypertextBox hypertextBoxMagdalena;
@@ -2316,7 +2316,7 @@ namespace BajkaOkienkowa
 		private HypertextBox.HypertextBox hypertextBoxFiatUrbs;
 		private System.Windows.Forms.TabPage tabDeprywacjaSensoryczna;
 		private System.Windows.Forms.TabPage tabTy;
-		private HypertextBox.HypertextBox hypertextBox10;
+		private HypertextBox.HypertextBox hypertextBoxTy;
 		private System.Windows.Forms.TabPage tabPersona;
 		private System.Windows.Forms.RichTextBox boxPersonaApparet;
 		private System.Windows.Forms.Label labelTitle;
@@ -2337,7 +2337,7 @@ namespace BajkaOkienkowa
 		private BajkaOkienkowa.Lightbox1 lightboxSchemat;
 		private BajkaOkienkowa.CustomMessageBox customMessageBoxKoniec;
 		private System.Windows.Forms.ContextMenuStrip contextMenuStripLicentia;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemKopiuj;
 		private System.Windows.Forms.ImageList imageListPersonae;
 	}
 }

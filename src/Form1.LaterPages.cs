@@ -24,24 +24,24 @@ namespace BajkaOkienkowa
             System.Diagnostics.Process.Start(surl.Replace("*", url));
         }
 
-        void linkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        void linkLabelMadar_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The label's Tag must hold an integer, or parsing throws. The clicked label hides
             // itself, so each animation step can be triggered once.
             int index = int.Parse(((Label)sender).Tag.ToString());
             if(index==1)
-                linkLabel6.Hide();
+                linkLabelPrzypis.Hide();
             madarra1.Animate(index);
             ((Label)sender).Hide();
         }
 
-        void button3_Click(object sender, EventArgs e)
+        void buttonTabu_Click(object sender, EventArgs e)
         {
             using (Tabu t = new Tabu())
                 t.ShowDialog(this);
         }
 
-        void button2_Click(object sender, EventArgs e)
+        void buttonBeginning_Click(object sender, EventArgs e)
         {
             wizard.SelectedTab = tabProlog;
         }
@@ -438,12 +438,12 @@ namespace BajkaOkienkowa
             }
         }
 
-        void hypertextBox5_MouseEnter(object sender, EventArgs e)
+        void hypertextBoxSynaesthesia_MouseEnter(object sender, EventArgs e)
         {
             labelSynestezjaNieMaLinkow.Show();
         }
 
-        void hypertextBox5_MouseLeave(object sender, EventArgs e)
+        void hypertextBoxSynaesthesia_MouseLeave(object sender, EventArgs e)
         {
             labelSynestezjaNieMaLinkow.Hide();
         }
@@ -615,29 +615,29 @@ namespace BajkaOkienkowa
             Activate();
         }
 
-        void hypertextBox9_LinkClicked(object sender, LinkClickedEventArgs e)
+        void hypertextBoxSciezka_LinkClicked(object sender, LinkClickedEventArgs e)
         {
             wizard.SelectedTab = tabVide;
         }
 
-        void button1_Click(object sender, EventArgs e)
+        void buttonKoniec_Click(object sender, EventArgs e)
         {
             wizard.SelectedTab = tabFactumEst;
         }
 
-        void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        void numericUpDownVide_ValueChanged(object sender, EventArgs e)
         {
             // Zero or below is ignored. After the first positive value the control disables
             // itself, so this runs once.
-            if (numericUpDown1.Value <= 0) return;
+            if (numericUpDownVide.Value <= 0) return;
             tabVide.Tag = null;
             buttonNext.Enabled = true;
             ajaxLoaderVide.Visible = true;
             hypertextBoxVide.Height = 260;
-            numericUpDown1.Enabled = false;
+            numericUpDownVide.Enabled = false;
         }
 
-        void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        void linkLabelKoniec_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string title = "Koniec? Tylko czego? Bo skoro tu jesteś\nto najprawdopodobniej nie tego, co myślisz.\n\n" +
                                "(tak, to jest sugestia, byś nacisn" + (estNomenLectoriFemine ? "ęła" : "ął") + " „wstecz”\ni dosz" + (estNomenLectoriFemine ? "ła" : "edł") + ", co tak na prawdę się tutaj kończy)";
@@ -720,12 +720,12 @@ namespace BajkaOkienkowa
             wizard.SelectedTab = tabKotZObrazka;
         }
 
-        void textBox1_TextChanged(object sender, EventArgs e)
+        void textBoxOniria_TextChanged(object sender, EventArgs e)
         {
             hypertextBoxOniria.Height = 662;
         }
 
-        void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+        void textBoxOniria_KeyPress(object sender, KeyPressEventArgs e)
         {
             hypertextBoxOniria.Height = 662;
             if (e.KeyChar == '\r')
@@ -869,7 +869,7 @@ namespace BajkaOkienkowa
             MessageBox.Show("Not implemented yet!\nStarting letter = " + s.Substring(0, 1).ToUpper());
         }
 
-        void comboBox3_DrawItem(object sender, DrawItemEventArgs e)
+        void comboBoxInstrukcja_DrawItem(object sender, DrawItemEventArgs e)
         {
             e.DrawBackground();
             e.DrawFocusRectangle();

@@ -72,7 +72,7 @@ namespace BajkaOkienkowa
 				// The conditions short-circuit, so the confirmation appears only when the button
 				// is hidden and at least one of the two links is hidden.
 				if (buttonMadar.Visible ||
-				    (linkLabel4.Visible && linkLabel5.Visible) ||
+				    (linkLabelPiesn.Visible && linkLabelSlowa.Visible) ||
 				    MessageBox.Show("Naprawdę chcesz uciec, zanim ptaki doleciały do celu?",
 				                    "Ptaki jeszcze nie doleciały!",
 				                    MessageBoxButtons.YesNo,
@@ -223,8 +223,8 @@ namespace BajkaOkienkowa
 				                "„Wpisujesz liczbę”",
 				                MessageBoxButtons.OK,
 				                MessageBoxIcon.Error);
-				textBox1.SelectAll();
-				textBox1.Focus();
+				textBoxOniria.SelectAll();
+				textBoxOniria.Focus();
 			} else if (this.wizard.SelectedTab == this.tabMagdalena) {
 				this.wizard.SelectedTab = this.tabCudMarzenie;
 			} else if (this.wizard.SelectedTab == this.tabMagicznaChwila) {
@@ -292,9 +292,9 @@ namespace BajkaOkienkowa
 			// resets only on the first entry after that.
 			if (this.wizard.SelectedTab == this.tabMadar && buttonMadar.Visible) {
 				buttonMadar.Hide();
-				linkLabel4.Show();
-				linkLabel5.Show();
-				linkLabel6.Show();
+				linkLabelPiesn.Show();
+				linkLabelSlowa.Show();
+				linkLabelPrzypis.Show();
 				madarra1.reset();
 				madarra1.Show();
 			}
@@ -381,7 +381,7 @@ namespace BajkaOkienkowa
 			b.ImageIndex |= 1;
 		}
 
-		void hypertextBox10_LinkClicked(object sender, LinkClickedEventArgs e)
+		void hypertextBoxTy_LinkClicked(object sender, LinkClickedEventArgs e)
 		{
 			MonstrarePersona("Rękopis");
 		}
@@ -405,7 +405,7 @@ namespace BajkaOkienkowa
 			LicentiaLecta = true;
 		}
 
-		void label1_Paint(object sender, PaintEventArgs e)
+		void labelUkryjWskazowke_Paint(object sender, PaintEventArgs e)
 		{
 			// Draws 2-pixel dashes every 5 pixels along the bottom row, from 2 pixels in to 6
 			// before the right edge. With a width of 50, dashes start at 2, 7, …, 42.
@@ -414,17 +414,17 @@ namespace BajkaOkienkowa
 					e.Graphics.DrawLine(p, x, y, x + 1, y);
 		}
 
-		void label1_MouseEnter(object sender, EventArgs e)
+		void labelUkryjWskazowke_MouseEnter(object sender, EventArgs e)
 		{
 			((Label)sender).ForeColor = SystemColors.HotTrack;
 		}
 
-		void label1_MouseLeave(object sender, EventArgs e)
+		void labelUkryjWskazowke_MouseLeave(object sender, EventArgs e)
 		{
 			((Label)sender).ForeColor = SystemColors.ControlText;
 		}
 
-		void label1_Click(object sender, EventArgs e)
+		void labelUkryjWskazowke_Click(object sender, EventArgs e)
 		{
 			((Label)sender).Hide();
 		}
@@ -482,12 +482,12 @@ namespace BajkaOkienkowa
 				this.wizard.Next();
 			} else if (e.LinkText == "swiec") {
 				// The Tag is "1" while the animated candle is shown and null otherwise.
-				if (pictureBox1.Tag == "1") {
-					pictureBox1.Image = BajkaOkienkowa.Properties.Resources.swieca;
-					pictureBox1.Tag = null;
+				if (pictureBoxSwieca.Tag == "1") {
+					pictureBoxSwieca.Image = BajkaOkienkowa.Properties.Resources.swieca;
+					pictureBoxSwieca.Tag = null;
 				} else {
-					pictureBox1.Image = BajkaOkienkowa.Properties.Resources.swieca_gif;
-					pictureBox1.Tag = "1";
+					pictureBoxSwieca.Image = BajkaOkienkowa.Properties.Resources.swieca_gif;
+					pictureBoxSwieca.Tag = "1";
 				}
 			} else {
 				MessageBox.Show("Wiszącemu na ścianie pięknemu zegarowi\nz ręcznie malowanym cyferblatem,\nna którym nieznany Ci artysta\nwymalował szczęście,\nsymboliczne zwierzęta,\nludzi, dom i dęby.",
@@ -646,7 +646,7 @@ namespace BajkaOkienkowa
 			}
 		}
 
-		void linkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		void linkLabelPrzypis_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Przypis p = new Przypis();
 			p.madar.Visibility = System.Windows.Visibility.Visible;
@@ -683,17 +683,17 @@ namespace BajkaOkienkowa
 			labelPoglaskalesSlowo.Hide();
 		}
 
-		void pictureBox1_Click(object sender, EventArgs e)
+		void pictureBoxSwieca_Click(object sender, EventArgs e)
 		{
-			MessageBox.Show(pictureBox1.Height.ToString());
+			MessageBox.Show(pictureBoxSwieca.Height.ToString());
 		}
 
-		void toolStripMenuItem1_Click(object sender, EventArgs e)
+		void toolStripMenuItemKopiuj_Click(object sender, EventArgs e)
 		{
 			this.boxLicentia.Copy();
 		}
 
-		void hypertextBox3_LinkClicked(object sender, LinkClickedEventArgs e)
+		void hypertextBoxBunt_LinkClicked(object sender, LinkClickedEventArgs e)
 		{
 			if (e.LinkText == "moment") {
 				HypertextBox.HypertextBox box = (HypertextBox.HypertextBox)sender;

@@ -12,7 +12,7 @@ namespace BajkaOkienkowa.Tests
         {
             Story.Run(s =>
             {
-                var candle = s.Get<PictureBox>("pictureBox1");
+                var candle = s.Get<PictureBox>("pictureBoxSwieca");
                 s.Click("hypertextBoxProlog", "świecy");
                 Assert.Equal("1", candle.Tag);
                 s.Click("hypertextBoxProlog", "świecy");
@@ -140,7 +140,7 @@ namespace BajkaOkienkowa.Tests
             Story.Run(s =>
             {
                 s.Go("tabInstrukcja");
-                var combo = s.Get<ComboBox>("comboBox3");
+                var combo = s.Get<ComboBox>("comboBoxInstrukcja");
                 using (var bmp = new Bitmap(60, 60))
                 using (var g = Graphics.FromImage(bmp))
                 {

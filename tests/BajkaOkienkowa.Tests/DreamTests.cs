@@ -21,14 +21,14 @@ namespace BajkaOkienkowa.Tests
                 s.Next();
                 Assert.StartsWith("„Wpisujesz liczbę”", s.Said[0]);
                 Assert.Equal("tabOniria", s.PageName);
-                s.Type("textBox1", "7");
+                s.Type("textBoxOniria", "7");
                 Assert.Equal(662, s.Get<RichTextBox>("hypertextBoxOniria").Height);
                 var panel = s.Get<Panel>("panelOniria");
                 int scroll = panel.VerticalScroll.Value;
-                Press(s.Get<TextBox>("textBox1"), '\r');
+                Press(s.Get<TextBox>("textBoxOniria"), '\r');
                 Assert.Equal(scroll + 32, panel.VerticalScroll.Value);
                 for (int i = 0; i < 30; i++)
-                    Press(s.Get<TextBox>("textBox1"), '\r');
+                    Press(s.Get<TextBox>("textBoxOniria"), '\r');
                 Assert.Equal(panel.VerticalScroll.Maximum, panel.VerticalScroll.Value);
                 s.Next();
                 Assert.Equal("tabMagdalena", s.PageName);

@@ -38,9 +38,9 @@ namespace BajkaOkienkowa.Tests
             {
                 s.Go("tabSynaesthesia");
                 Assert.True(s.Get<Synaesthesia>("synaesthesia1").Visible);
-                Story.Raise(s.Get<RichTextBox>("hypertextBox5"), "OnMouseEnter", System.EventArgs.Empty);
+                Story.Raise(s.Get<RichTextBox>("hypertextBoxSynaesthesia"), "OnMouseEnter", System.EventArgs.Empty);
                 Assert.True(s.Get<Label>("labelSynestezjaNieMaLinkow").Visible);
-                Story.Raise(s.Get<RichTextBox>("hypertextBox5"), "OnMouseLeave", System.EventArgs.Empty);
+                Story.Raise(s.Get<RichTextBox>("hypertextBoxSynaesthesia"), "OnMouseLeave", System.EventArgs.Empty);
                 Assert.False(s.Get<Label>("labelSynestezjaNieMaLinkow").Visible);
                 s.Next();
                 Assert.Equal("tabMacabre", s.PageName);
@@ -80,7 +80,7 @@ namespace BajkaOkienkowa.Tests
                 s.Go("tabProlog");
                 s.Back();
                 Assert.Equal("tabFleurRouge", s.PageName);
-                s.Press("button1");
+                s.Press("buttonKoniec");
                 Assert.Equal("tabFactumEst", s.PageName);
             });
         }
@@ -91,11 +91,11 @@ namespace BajkaOkienkowa.Tests
             Story.Run(s =>
             {
                 s.Go("tabFactumEst");
-                Story.Raise(s.Get<LinkLabel>("linkLabel2"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+                Story.Raise(s.Get<LinkLabel>("linkLabelKoniec"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
                 Assert.Equal("Koniec: Koniec? Tylko czego? Bo skoro tu jesteś\nto najprawdopodobniej nie tego, co myślisz.\n\n" +
                              "(tak, to jest sugestia, byś nacisnął „wstecz”\ni doszedł, co tak na prawdę się tutaj kończy)", s.Said[0]);
                 s.Form.estNomenLectoriFemine = true;
-                Story.Raise(s.Get<LinkLabel>("linkLabel2"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+                Story.Raise(s.Get<LinkLabel>("linkLabelKoniec"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
                 Assert.Contains("byś nacisnęła „wstecz”\ni doszła,", s.Said[1]);
             });
         }

@@ -20,7 +20,7 @@ namespace BajkaOkienkowa.Tests
                 s.Back();
                 s.Press("buttonTy");
                 Assert.Equal("tabTy", s.PageName);
-                s.Click("hypertextBox10", "rękopis");
+                s.Click("hypertextBoxTy", "rękopis");
                 Assert.Equal("Rękopis", s.Title);
                 Assert.Contains("drobnym pismem", s.Get<RichTextBox>("boxPersonaApparet").Text);
                 s.Back();
@@ -145,10 +145,10 @@ namespace BajkaOkienkowa.Tests
                 s.Back();
                 Assert.Equal("tabContextuum", s.PageName);
                 s.Go("tabSciezka");
-                s.Click("hypertextBox9", "Zobacz");
+                s.Click("hypertextBoxSciezka", "Zobacz");
                 Assert.Equal("tabVide", s.PageName);
                 Assert.False(s.Get<Button>("buttonNext").Enabled);
-                s.Get<NumericUpDown>("numericUpDown1").Value = 5;
+                s.Get<NumericUpDown>("numericUpDownVide").Value = 5;
                 s.Pump();
                 Assert.Equal(260, s.Get<RichTextBox>("hypertextBoxVide").Height);
                 Assert.True(s.Get<Button>("buttonNext").Enabled);

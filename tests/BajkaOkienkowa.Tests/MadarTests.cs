@@ -100,7 +100,7 @@ namespace BajkaOkienkowa.Tests
                 Assert.Equal("tabMadar", s.PageName);
                 var button = s.Get<Button>("buttonMadar");
                 Assert.False(button.Visible);
-                foreach (var name in new[] { "linkLabel4", "linkLabel5" })
+                foreach (var name in new[] { "linkLabelPiesn", "linkLabelSlowa" })
                 {
                     var link = s.Get<LinkLabel>(name);
                     Story.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
@@ -110,7 +110,7 @@ namespace BajkaOkienkowa.Tests
                     Assert.Equal("tabMadar", s.PageName);
                 }
                 Assert.StartsWith("Ptaki jeszcze nie doleciały!", s.Said[1]);
-                Assert.False(s.Get<LinkLabel>("linkLabel6").Visible);
+                Assert.False(s.Get<LinkLabel>("linkLabelPrzypis").Visible);
                 for (int i = 0; i < 600 && !button.Visible; i++)
                     s.Pump(50);
                 Assert.True(button.Visible);

@@ -48,16 +48,16 @@ namespace BajkaOkienkowa.Tests
             Story.Run(s =>
             {
                 s.Go("tabBunt");
-                s.Click("hypertextBox3", "ten moment");
-                var box = s.Get<RichTextBox>("hypertextBox3");
+                s.Click("hypertextBoxBunt", "ten moment");
+                var box = s.Get<RichTextBox>("hypertextBoxBunt");
                 Assert.DoesNotContain("href=moment", box.Text);
                 Assert.True(box.Find("ten moment") > 0);
                 Assert.True(((Timer)s.Field("timerBuntMoment")).Enabled);
                 s.Pump(1000);
                 Assert.False(((Timer)s.Field("timerBuntMoment")).Enabled);
-                s.Click("hypertextBox3", "sztuka");
+                s.Click("hypertextBoxBunt", "sztuka");
                 Assert.Equal("Czarny kwadrat na białym tle: ", s.Said[0]);
-                s.Click("hypertextBox3", "lato");
+                s.Click("hypertextBoxBunt", "lato");
                 Assert.Equal("tabLato", s.PageName);
             });
         }
@@ -106,7 +106,7 @@ namespace BajkaOkienkowa.Tests
             Story.Run(s =>
             {
                 s.Go("tabTabu");
-                s.Press("button3");
+                s.Press("buttonTabu");
                 Assert.Equal("Tabu: ", s.Said[0]);
                 s.Go("tabProporcje");
                 s.Click("hypertextBoxProporcje", "miasto");
