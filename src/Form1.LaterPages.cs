@@ -296,9 +296,9 @@ namespace BajkaOkienkowa
             if (e.LinkText == "spojrzenie") { wizard.SelectedTab = tabSpojrzenie; return; }
             if (e.LinkText == "ultramaryna") { lightboxUltramaryna.ShowDialog(); return; }
 
-            // Stays 1 unless the reader actually confirms the file dialog. It picks the wording of
+            // Stays true unless the reader actually confirms the file dialog. It picks the wording of
             // the replies that follow.
-            int tried_to_open_window = 1;
+            bool sheOpensTheWindow = true;
             if (MessageBox.Show("— Ale gorąc! Mógłbyś otworzyć okno?",
                                 "Przerwała milczenie pytaniem",
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -307,7 +307,7 @@ namespace BajkaOkienkowa
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
                     MessageBox.Show("Dziękuję!", "Uśmiechnęła się", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    tried_to_open_window = 0;
+                    sheOpensTheWindow = false;
                 }
                 else
                     MessageBox.Show("To ja otworzę, ok?", "Spytała", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -319,11 +319,11 @@ namespace BajkaOkienkowa
             }
             else
                 MessageBox.Show("To ja otworzę, ok?", "Spytała", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            if (tried_to_open_window == 1)
+            if (sheOpensTheWindow)
                 MessageBox.Show("— I po co otwierałaś?\nOd razu się zimno w przedziale zrobiło…", "Odparłeś", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
-            if (MessageBox.Show((tried_to_open_window == 1 ? "— " : "") + "Ale jeśli chcesz mogę zamknąć.\nMam zamknąć?",
-                            tried_to_open_window == 1 ? "Odpowiedziała" : "Ale po chwili dodała", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (MessageBox.Show((sheOpensTheWindow ? "— " : "") + "Ale jeśli chcesz mogę zamknąć.\nMam zamknąć?",
+                            sheOpensTheWindow ? "Odpowiedziała" : "Ale po chwili dodała", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 MessageBox.Show("— No i zamknięte.", "Okno trzasnęło", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             if (MessageBox.Show("— Lubisz podziwiać widoki za oknem pociągu?\nRozmarzyła się patrząc przez szybę.\n— Ja uwielbiam.",
@@ -343,7 +343,6 @@ namespace BajkaOkienkowa
             hypertextBoxVia.Text = hypertextBoxVia.Text.Replace(
                 "\r\nPodróż zaczęła się w <a href=kaskada>milczeniu</a>.             <font color=\"#33bb99\">■<font color=\"#55aaaa\">■<font color=\"#3399bb\">■</font>\r\n", "").Replace("<ty>", WielkaLitera(imie) + ".").Replace("<tej>", WielkaLitera(wolacz(imie)));
             hypertextBoxVia.Height = 211;
-            return;
         }
 
         void boxMagdalenaWychodzi_LinkClicked(object sender, LinkClickedEventArgs e)
@@ -382,7 +381,7 @@ namespace BajkaOkienkowa
         /// px. Equal positions give 0.5, mx 100 or more to the right gives 1.0, and 100 or more to
         /// the left gives 0.0.
         /// </summary>
-        float timerOczy_Tick_korektaWsp(int mx, int ox)
+        float korektaWsp(int mx, int ox)
         {
             int diff = Math.Abs(mx - ox);
             if (diff > 100) diff = 100;
@@ -396,7 +395,7 @@ namespace BajkaOkienkowa
             foreach (var oko in new[] { panelOkoLewe, panelOkoPrawe })
             {
                 var zrenica = oko.Controls[0];
-                zrenica.Left = (int)((oko.ClientSize.Width - zrenica.Width) * timerOczy_Tick_korektaWsp(mx, oko.Left + oko.Width / 2));
+                zrenica.Left = (int)((oko.ClientSize.Width - zrenica.Width) * korektaWsp(mx, oko.Left + oko.Width / 2));
             }
         }
 
@@ -689,30 +688,30 @@ namespace BajkaOkienkowa
         }
 
         /// <summary>
-        /// Example titles are "Marzenie wędrówki labiryntem snów" when cudIsFirst, or "Marzeń
+        /// Example titles are "Marzenie wędrówki labiryntem snów" when nounFirst, or "Marzeń
         /// labirynt wędrując nim" otherwise.
         /// </summary>
         void timerTitleGenerator_Tick(object sender, EventArgs e)
         {
-            bool cudIsFirst = rnd.Next(3) == 0;
+            bool nounFirst = rnd.Next(3) == 0;
             var order = choice(new[] { "{0}{1} {2}", "{2} {0}{1}" });
-            var qualifier = cudIsFirst ? "em" : "";
-            var adj = string.Format(order,
-                "labirynt", qualifier,
+            var ending = nounFirst ? "em" : "";
+            var phrase = string.Format(order,
+                "labirynt", ending,
                 choice(new[] { "wyobrażeń", "marzeń", "snów", "wrażeń" }));
-            string space_index, format;
-            if (cudIsFirst)
+            string word, format;
+            if (nounFirst)
             {
-                space_index = choice(new []{"Fenomen", "Doświadczenie", "Śnienie", "Marzenie"});
+                word = choice(new []{"Fenomen", "Doświadczenie", "Śnienie", "Marzenie"});
                 format = "{1} wędrówki {0}";
             } else
             {
-                space_index = choice(new[] { "śniąc", "wędrując nim" });
+                word = choice(new[] { "śniąc", "wędrując nim" });
                 format = "{0} {1}";
-                // Only the second format starts with adj, so only it needs capitalising.
-                adj = adj.Substring(0, 1).ToUpper() + adj.Substring(1);
+                // Only the second format starts with phrase, so only it needs capitalising.
+                phrase = phrase.Substring(0, 1).ToUpper() + phrase.Substring(1);
             }
-            this.Text = string.Format(format, adj, space_index);
+            this.Text = string.Format(format, phrase, word);
         }
 
         void hypertextBoxMeta_LinkClicked(object sender, LinkClickedEventArgs e)

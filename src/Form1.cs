@@ -658,8 +658,7 @@ namespace BajkaOkienkowa
 			labelPoglaskalesSlowo.Show();
 			// The sound is loaded once. Load reads the stream before it is disposed.
 			if (catSound == null) {
-				Assembly _assembly = Assembly.GetExecutingAssembly();
-				using (Stream stream = _assembly.GetManifestResourceStream("BajkaOkienkowa.cat.wav")) {
+				using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("BajkaOkienkowa.cat.wav")) {
 					catSound = new SoundPlayer(stream);
 					catSound.Load();
 				}

@@ -13,7 +13,7 @@ namespace BajkaOkienkowa.Tests
         {
             Story.Run(s =>
             {
-                var k = typeof(Form1).GetMethod("timerOczy_Tick_korektaWsp", BindingFlags.NonPublic | BindingFlags.Instance);
+                var k = typeof(Form1).GetMethod("korektaWsp", BindingFlags.NonPublic | BindingFlags.Instance);
                 System.Func<int, int, float> wsp = (mx, ox) => (float)k.Invoke(s.Form, new object[] { mx, ox });
                 Assert.Equal(0.5f, wsp(300, 300));
                 Assert.Equal(0.75f, wsp(350, 300));
