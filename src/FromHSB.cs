@@ -21,7 +21,7 @@ namespace BajkaOkienkowa
                 return Color.FromArgb(a, gray, gray, gray);
             }
 
-            float k, l, m;
+            float k, m;
             // k and m are the largest and smallest channel; b 0.5 with s 1 gives k 1 and m 0.
             if (b > 0.5)
             {

@@ -13,7 +13,6 @@ namespace BajkaOkienkowa
 	{
 		private System.Windows.Forms.Timer timer1;
 		private System.ComponentModel.IContainer components;
-		private static Random rnd;
 		private int delta;
 		private int h;
 		private Flock flock;
@@ -42,7 +41,6 @@ namespace BajkaOkienkowa
 			delta = TextRenderer.MeasureText("x", Font).Width*2-TextRenderer.MeasureText("xx", Font).Width;
 			h = TextRenderer.MeasureText("M", Font).Height-delta/2;
 
-            rnd = new Random();
 			reset();
 		}
 
@@ -50,7 +48,7 @@ namespace BajkaOkienkowa
         {
 			// The second point is the centre of btnPlace, (170, 217). The first lies 62% of the
 			// way across the strip right of x = 245.
-			flock = new Flock(new PVector((Width-245)*62/100+245, 136), new PVector(btnPlace.X+(btnPlace.Width)/2, 206+(btnPlace.Height)/2));
+			flock = new Flock(new PVector((Width-245)*62/100+245, 136), new PVector(btnPlace.X+btnPlace.Width/2, btnPlace.Y+btnPlace.Height/2));
 
 		    // The first five rectangles border the control's edges. They are 8 pixels thick right
 		    // of x = 247 and along the bottom.
@@ -122,7 +120,7 @@ namespace BajkaOkienkowa
 				return;
 			}
             bool any = false;
-            for(int i=0; i<2; i++)
+            for(int i=0; i<texts.Length; i++)
             {
                 if(animating[i])
                 {
