@@ -27,7 +27,7 @@ namespace BajkaOkienkowa
 			this.labelKiciKiciKicia = new System.Windows.Forms.Label();
 			this.labelKiciKiciJirzi = new System.Windows.Forms.Label();
 			this.labelKiciKiciLola = new System.Windows.Forms.Label();
-			this.labelKiciKici2 = new System.Windows.Forms.Label();
+			this.labelKiciKiciPodpis = new System.Windows.Forms.Label();
 			this.labelPoglaskalesSlowo = new System.Windows.Forms.Label();
 			this.hypertextKot = new HypertextBox.HypertextBox();
 			this.pictureBoxKot = new System.Windows.Forms.PictureBox();
@@ -358,7 +358,7 @@ namespace BajkaOkienkowa
 			this.tabKot.Controls.Add(this.labelKiciKiciKicia);
 			this.tabKot.Controls.Add(this.labelKiciKiciJirzi);
 			this.tabKot.Controls.Add(this.labelKiciKiciLola);
-			this.tabKot.Controls.Add(this.labelKiciKici2);
+			this.tabKot.Controls.Add(this.labelKiciKiciPodpis);
 			this.tabKot.Controls.Add(this.labelPoglaskalesSlowo);
 			this.tabKot.Controls.Add(this.hypertextKot);
 			this.tabKot.Controls.Add(this.pictureBoxKot);
@@ -416,15 +416,15 @@ namespace BajkaOkienkowa
 			this.labelKiciKiciLola.MouseDown += new System.Windows.Forms.MouseEventHandler(this.labelKiciKiciJirzi_MouseDown);
 			this.labelKiciKiciLola.MouseUp += new System.Windows.Forms.MouseEventHandler(this.labelKiciKiciJirzi_MouseUp);
 			// 
-			// labelKiciKici2
+			// labelKiciKiciPodpis
 			// 
-			this.labelKiciKici2.AutoSize = true;
-			this.labelKiciKici2.Font = new System.Drawing.Font("Times New Roman", 11.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-			this.labelKiciKici2.Location = new System.Drawing.Point(220, 240);
-			this.labelKiciKici2.Name = "labelKiciKici2";
-			this.labelKiciKici2.TabIndex = 4;
-			this.labelKiciKici2.Text = "Kici, kici…";
-			this.labelKiciKici2.Visible = false;
+			this.labelKiciKiciPodpis.AutoSize = true;
+			this.labelKiciKiciPodpis.Font = new System.Drawing.Font("Times New Roman", 11.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.labelKiciKiciPodpis.Location = new System.Drawing.Point(220, 240);
+			this.labelKiciKiciPodpis.Name = "labelKiciKiciPodpis";
+			this.labelKiciKiciPodpis.TabIndex = 4;
+			this.labelKiciKiciPodpis.Text = "Kici, kici…";
+			this.labelKiciKiciPodpis.Visible = false;
 			// 
 			// labelPoglaskalesSlowo
 			// 
@@ -2180,7 +2180,7 @@ namespace BajkaOkienkowa
 		private System.Windows.Forms.Label labelKiciKiciKicia;
 		private System.Windows.Forms.Label labelKiciKiciJirzi;
 		private System.Windows.Forms.Label labelKiciKiciLola;
-		private System.Windows.Forms.Label labelKiciKici2;
+		private System.Windows.Forms.Label labelKiciKiciPodpis;
 		private System.Windows.Forms.Label labelPoglaskalesSlowo;
 		private HypertextBox.HypertextBox hypertextKot;
 		private System.Windows.Forms.PictureBox pictureBoxKot;

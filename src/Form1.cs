@@ -500,7 +500,7 @@ namespace BajkaOkienkowa
 		void hypertextKot_LinkClicked(object sender, LinkClickedEventArgs e)
 		{
 			if (e.LinkText == "kot") {
-				labelKiciKici2.Hide();
+				labelKiciKiciPodpis.Hide();
 				labelKiciKiciJirzi.Hide();
 				labelKiciKiciKicia.Hide();
 				labelKiciKiciLola.Hide();
@@ -584,23 +584,23 @@ namespace BajkaOkienkowa
 				{
 					labelKiciKici.Visible = false;
 					labelKiciKiciKicia.Visible = true;
-					labelKiciKici2.Text = "Patrz!\nSłowo „kot” przybiegło do mnie,\nkiedy je zawołałem!";
+					labelKiciKiciPodpis.Text = "Patrz!\nSłowo „kot” przybiegło do mnie,\nkiedy je zawołałem!";
 				}
 				if (v < 40)
 				{
-					labelKiciKici2.Visible = (v & 1) == 1;
+					labelKiciKiciPodpis.Visible = (v & 1) == 1;
 				}
 				if (v == 70)
 				{
 					labelKiciKiciJirzi.Visible = true;
 					labelKiciKiciLola.Visible = true;
-					labelKiciKici2.Text = "Patrz!\nTrzy nawet!\n ";
+					labelKiciKiciPodpis.Text = "Patrz!\nTrzy nawet!\n ";
 				}
 				if (v > 108)
 				{
 					((Timer)sender).Enabled = false;
 					SimulacraCnt = 0;
-					this.labelKiciKici2.Visible = false;
+					this.labelKiciKiciPodpis.Visible = false;
 				}
 			}
 			else
