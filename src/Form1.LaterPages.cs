@@ -638,9 +638,8 @@ namespace BajkaOkienkowa
 
         void linkLabelKoniec_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string title = "Koniec? Tylko czego? Bo skoro tu jesteś\nto najprawdopodobniej nie tego, co myślisz.\n\n" +
+            customMessageBoxKoniec.Text = "Koniec? Tylko czego? Bo skoro tu jesteś\nto najprawdopodobniej nie tego, co myślisz.\n\n" +
                                "(tak, to jest sugestia, byś nacisn" + (estNomenLectoriFemine ? "ęła" : "ął") + " „wstecz”\ni dosz" + (estNomenLectoriFemine ? "ła" : "edł") + ", co tak na prawdę się tutaj kończy)";
-            customMessageBoxKoniec.Text = title;
             customMessageBoxKoniec.Show();
         }
 

@@ -55,13 +55,12 @@ namespace BajkaOkienkowa
         // Draw the text and the border of the window
         private void Hint_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            float w = Height;
-            float x, y;
+            float x;
             Point[] points;
             SizeF sizef = e.Graphics.MeasureString(Text, Font);
             // Centres the text vertically: a 13-pixel line in a 25-pixel window starts at 6. The
             // text starts at 32, which is 8 past the arrow's base.
-            x = (w - sizef.Height)/2;
+            x = (Height - sizef.Height)/2;
             using (Brush b = new SolidBrush(ForeColor))
                 e.Graphics.DrawString(Text, Font, b, 32, x);
             // Width-1 and Height-1 keep the right and bottom edges inside the window.

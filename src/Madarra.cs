@@ -102,8 +102,7 @@ namespace BajkaOkienkowa
 
 		private void Madarra_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			Graphics g = e.Graphics;
-			DrawAnimation(g);
+			DrawAnimation(e.Graphics);
 		}
 
 		/// <summary>
